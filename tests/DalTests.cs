@@ -1,0 +1,89 @@
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using DAL;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>002_DAL's own calculations, as the screens call them.</summary>
+    public class DalTests
+    {
+        [Fact]
+        public void todex8_and_Tdot8_round_to_eighths_and_carry_to_the_next_whole()
+        {
+            kytclass k = new kytclass();
+            Assert.Equal("3", k.todex8(3));
+            Assert.Equal("3 3/8", k.todex8(3.4));
+            Assert.Equal("3", k.todex8(2.95));
+            Assert.Equal(3.375, k.Tdot8(3.4));
+            Assert.Equal(4, k.Tdot8(3.97));
+        }
+
+        [Fact]
+        public void DaysPerMoth_gives_February_29_days_only_in_a_leap_year()
+        {
+            kytclass k = new kytclass();
+            Assert.Equal(29, k.DaysPerMoth(2024, 2));
+            Assert.Equal(28, k.DaysPerMoth(2023, 2));
+        }
+
+        [Fact]
+        public void tree_builds_two_levels_from_ftop()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("fid");
+            dt.Columns.Add("fname");
+            dt.Columns.Add("ftop");
+            dt.Rows.Add("01", "一楼", "0");
+            dt.Rows.Add("0101", "A栋", "01");
+            dt.Rows.Add("0102", "B栋", "01");
+            dt.Rows.Add("02", "二楼", "0");
+            TreeNode root = new TreeNode();
+            root.Tag = "0";
+            new kytclass().tree(dt, root);
+            Assert.Equal(2, root.Nodes.Count);
+            Assert.Equal("一楼", root.Nodes[0].Text);
+            Assert.Equal(new[] { "A栋", "B栋" }, new[] { root.Nodes[0].Nodes[0].Text, root.Nodes[0].Nodes[1].Text });
+            Assert.Equal("0102", root.Nodes[0].Nodes[1].Tag);
+            Assert.Empty(root.Nodes[1].Nodes);
+        }
+
+        [Fact]
+        public void CalculateParenthesesExpression_evaluates_a_box_formula()
+        {
+            // ((length + width) * 2 + 3) * (width + height) / 1000, as calcute substitutes it.
+            string result = new Mcaculate().CalculateParenthesesExpression("((30+20)*2+3)*(20+15)/1000-0.5");
+            Assert.Equal(3.105, double.Parse(result), 6);
+        }
+
+        [Fact]
+        public void SaveDGVStyle_then_ReadGVStyle_restores_headers_widths_and_visibility()
+        {
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "XML"));
+            Form form = new Form();
+            form.Name = "daltestform";
+            DataGridView grid = new DataGridView();
+            grid.Name = "grid1";
+            form.Controls.Add(grid);
+            grid.Columns.Add("fid", "编号");
+            grid.Columns.Add("fname", "名称");
+            grid.Columns.Add("fnote", "备注");
+            form.Show();
+            grid.Columns["fid"].Width = 120;
+            grid.Columns["fnote"].Visible = false;
+            grid.Columns["fname"].HeaderText = "品名";
+            new XML_SET().SaveDGVStyle(form, grid);
+
+            grid.Columns["fid"].Width = 50;
+            grid.Columns["fnote"].Visible = true;
+            grid.Columns["fname"].HeaderText = "名称";
+            new XML_SET().ReadGVStyle(form, grid);
+
+            Assert.Equal(120, grid.Columns["fid"].Width);
+            Assert.False(grid.Columns["fnote"].Visible);
+            Assert.Equal("品名", grid.Columns["fname"].HeaderText);
+            form.Dispose();
+        }
+    }
+}
