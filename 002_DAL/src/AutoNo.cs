@@ -96,9 +96,9 @@ namespace DAL
         /// <returns></returns>
         public string GetYMNo(string TableName, string NoName)
         {
-            // Only values whose first character is '1' take part in the max.
+            // Only values whose first character is that of the current year's yyMM take part in the max.
             string strsql = "select isnull(max(" + NoName + "),convert(varchar(4),getdate(),12)+'0000') from " + TableName +
-                " where substring(" + NoName + ",1,1) = '1'";
+                " where substring(" + NoName + ",1,1) = convert(char(1),getdate(),12)";
             Component1 mydal = new Component1();
             mydal.sqlConnection1.Open();
             SqlCommand mycommand = new SqlCommand(strsql, mydal.sqlConnection1);
@@ -130,7 +130,7 @@ namespace DAL
         public string GetYMDNo(string TableName, string NoName)
         {
             string strsql = "select isnull(max(" + NoName + "),convert(varchar(6),getdate(),12)+'000') from " + TableName +
-                " where substring(" + NoName + ",1,1) = '1'";
+                " where substring(" + NoName + ",1,1) = convert(char(1),getdate(),12)";
             Component1 mydal = new Component1();
             mydal.sqlConnection1.Open();
             SqlCommand mycommand = new SqlCommand(strsql, mydal.sqlConnection1);
