@@ -34,12 +34,20 @@ namespace Tests
                 UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
             };
             server = Process.Start(psi);
+            var errors = new System.Text.StringBuilder();
+            server.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (errors) errors.AppendLine(e.Data); };
+            server.BeginErrorReadLine();
             string line = server.StandardOutput.ReadLine();
             if (line == null || !line.StartsWith("listening"))
-                throw new InvalidOperationException("sqlserver stand-in did not start: " + server.StandardError.ReadToEnd());
-            server.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); };
-            server.BeginErrorReadLine();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); File.Delete(db); } catch { } };
+            {
+                server.WaitForExit(2000);
+                throw new InvalidOperationException("sqlserver stand-in did not start: " + errors);
+            }
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                try { server.Kill(); server.WaitForExit(2000); } catch { }
+                foreach (string f in new[] { db, db + "-wal", db + "-shm" }) try { File.Delete(f); } catch { }
+            };
 
             DAL.User.Auth = "127.0.0.1," + port;
             DAL.User.DB = "erp";
