@@ -295,6 +295,7 @@ namespace PERSON
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(884, 248);
             this.tabControl1.TabIndex = 0;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 
             // tabPage1
             // 
@@ -1103,7 +1104,7 @@ namespace PERSON
                             // Renumbering pass: every row whose fsn sorts above the deleted
                             // position is shifted down to close the gap, so after deleting row 2
                             // of "001","002","003","004" the rows become "001","002","003".
-                            foreach (DataRow dr3 in percds_personw1.Tables["perp_personw1"].Rows)
+                            foreach (DataRow dr3 in percds_personw1.Tables["perp_personw1"].Select())
                             {
                                 // Sequence numbers are compared as strings, so they only order
                                 // correctly while every fsn is the same three-digit zero-padded
@@ -1183,7 +1184,7 @@ namespace PERSON
                                 DataGridCell d = new DataGridCell(this.BindingContext[percds_personw1, "perp_personw2"].Position, 1);
 
                             }
-                            foreach (DataRow dr3 in percds_personw1.Tables["perp_personw2"].Rows)
+                            foreach (DataRow dr3 in percds_personw1.Tables["perp_personw2"].Select())
                             {
                                 if (dr3["fsn"].ToString().CompareTo(iRow.ToString().PadLeft(3, '0')) > 0)
                                 {
@@ -1423,7 +1424,7 @@ namespace PERSON
                     UpdateDataSource(crs);
                     // Merging the saved copy back and then accepting changes clears the row
                     // states, so the same changes are not sent twice.
-                    percds_personw1.Merge(crs);
+                    percds_personw1.Merge(crs, true);
                     percds_personw1.AcceptChanges();
 
                 }
@@ -1456,7 +1457,7 @@ namespace PERSON
 			editflag=false;
 				// The field names and their display captions must stay in the same order, because
 				// the find form pairs them by index.
-				string[] lastStr ={"fid","fname","fduty","fbirthday","fdept","fdeptname","findate"};
+				string[] lastStr ={"fid","fname","fpos","fbirthdate","fdept","fdeptname","findate"};
 				string[] chinastr ={"工号","姓号","职务","出生日期","部门","部门名称","入职日期"};
 				string  tablename="perm_personw";
 				findform f1 = new findform(lastStr ,chinastr ,tablename);

@@ -157,11 +157,13 @@ namespace PERSON
 			// 
 			this.menuItem1.Index = 0;
 			this.menuItem1.Text = "详细信息";
+			this.menuItem1.Click += new System.EventHandler(this.listView1_DoubleClick);
 			// 
 			// menuItem2
 			// 
 			this.menuItem2.Index = 1;
 			this.menuItem2.Text = "入住该床位";
+			this.menuItem2.Click += new System.EventHandler(this.listView1_DoubleClick);
 			// 
 			// largimage
 			// 

@@ -1,0 +1,178 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>宿舍住宿状态 (perc_roomflag) and 员工离职档案 (perc_personw), opened from the main menu.</summary>
+    public class PersonTests
+    {
+        static Form Open(Main.mainform main, string text)
+        {
+            ToolStripMenuItem menu = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text == text);
+            menu.PerformClick();
+            Ui.Pump();
+            return main.MdiChildren.Last();
+        }
+
+        static object Cell(DataGridView grid, int row, string field)
+        {
+            return grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field).Value;
+        }
+
+        static void Edit(DataGridView grid, int row, string field, object value)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field);
+            grid.CurrentCell.Value = value;
+        }
+
+        /// <summary>Two departed people, W01 with three 工作简历 rows and a 培训记录 row, W02 with one row.</summary>
+        static void EnterPeople()
+        {
+            TestDb.Reset("perm_personw", "perp_personw1", "perp_personw2", "perp_personw3", "perp_personw4", "perp_personw5");
+            TestDb.Exec("insert into perm_personw (fid, fname, fdeptname, fpos) values (@p0, @p1, @p2, @p3)", "W01", "张三", "生产部", "组长");
+            TestDb.Exec("insert into perm_personw (fid, fname, fdeptname, fpos) values (@p0, @p1, @p2, @p3)", "W02", "李四", "生产部", "员工");
+            foreach (string sn in new[] { "001", "002", "003" })
+                TestDb.Exec("insert into perp_personw1 (fid, fsn, fpunish, fnote, flag) values (@p0, @p1, @p2, @p3, 0)", "W01", sn, "记过" + sn, "备注" + sn);
+            TestDb.Exec("insert into perp_personw1 (fid, fsn, fpunish, fnote, flag) values (@p0, @p1, @p2, @p3, 1)", "W02", "001", "嘉奖", "");
+            TestDb.Exec("insert into perp_personw2 (fid, fsn, fdname, fpos) values (@p0, @p1, @p2, @p3)", "W02", "001", "仓库", "保管");
+        }
+
+        [Fact]
+        public void building_lists_its_beds_and_a_bed_is_checked_in()
+        {
+            TestDb.Reset("perm_room", "perp_room", "perm_person");
+            TestDb.Exec("insert into perm_room (fid, fclass, fname) values (@p0, @p1, @p2)", "1203", "A", "一号楼");
+            TestDb.Exec("insert into perp_room (fid, fsn, flag) values (@p0, @p1, 0)", "1203", "01");
+            TestDb.Exec("insert into perp_room (fid, fsn, fpersonid, fperson, flag) values (@p0, @p1, @p2, @p3, 1)", "1203", "02", "P02", "李四");
+            TestDb.Exec("insert into perm_person (fid, fname, fdept, fdeptname, fpos) values (@p0, @p1, @p2, @p3, @p4)", "P01", "张三", "D1", "生产部", "员工");
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                Form form = Open(main, "宿舍住宿状态");
+                TreeView tree = Ui.Find<TreeView>(form, "treeView1");
+                ListView list = Ui.Find<ListView>(form, "listView1");
+                TreeNode building = tree.Nodes[0].Nodes[0];
+                Assert.Equal("一号楼", building.Text);
+                Assert.Equal("1203", building.Nodes[0].Text);
+
+                tree.SelectedNode = building;
+                Assert.Equal(new[] { "1203(01)", "1203(02)" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { 0, 1 }, list.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
+                Assert.Equal("李四", list.Items[1].SubItems[3].Text);
+
+                list.Items[0].Selected = true;
+                Ui.Run(() => list.ContextMenu.MenuItems[1].PerformClick(), DialogResult.OK, f =>
+                {
+                    PERSON.perb_roomflag bed = (PERSON.perb_roomflag)f;
+                    Assert.Equal("1203", bed.textBox1.Text);
+                    Assert.Equal("01", bed.textBox10.Text);
+                    Assert.False(bed.checkBox1.Checked);
+                    bed.ActiveControl = bed.textBox2;
+                    bed.textBox2.Text = "P01";
+                    bed.ActiveControl = bed.textBox7;
+                    bed.checkBox1.Checked = true;
+                    Ui.Find<Button>(bed, "button1").PerformClick();
+                });
+                Assert.Equal(1, list.Items[0].ImageIndex);
+                DataTable bedrow = TestDb.Table("select fpersonid, fperson, fdeptname, flag from perp_room where fid = '1203' and fsn = '01'");
+                Assert.Equal(new object[] { "P01", "张三", "生产部", true }, bedrow.Rows[0].ItemArray);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void navigation_shows_each_persons_history()
+        {
+            EnterPeople();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                DataGridView history = Ui.Find<DataGridView>(form, "dataGridView2");
+                Assert.Equal(3, history.Rows.Count);
+                Assert.Equal("记过002", Cell(history, 1, "fpunish"));
+
+                form.clickcmdnext();
+                Assert.Equal("李四", Cell(Ui.Find<DataGridView>(form, "dataGridView1"), 1, "fname"));
+                Assert.Equal(1, history.Rows.Count);
+                Assert.Equal("嘉奖", Cell(history, 0, "fpunish"));
+                Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Assert.Equal("仓库", Cell(Ui.Find<DataGridView>(form, "dataGridView3"), 0, "fdname"));
+
+                form.clickcmdup();
+                Assert.Equal(0, Ui.Find<DataGridView>(form, "dataGridView3").Rows.Count);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void grid_edits_are_saved()
+        {
+            EnterPeople();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                Edit(Ui.Find<DataGridView>(form, "dataGridView1"), 0, "freson", "合同到期");
+                DataGridView history = Ui.Find<DataGridView>(form, "dataGridView2");
+                Edit(history, 0, "fnote", "已结清");
+                history.CurrentCell = history.Rows[1].Cells[0];
+                form.clickcmdsave();
+                Assert.Equal("合同到期", TestDb.Scalar("select freson from perm_personw where fid = 'W01'"));
+                Assert.Equal("已结清", TestDb.Scalar("select fnote from perp_personw1 where fid = 'W01' and fsn = '001'"));
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void deleted_history_row_is_gone_and_the_rest_renumbered()
+        {
+            EnterPeople();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                DataGridView history = Ui.Find<DataGridView>(form, "dataGridView2");
+                history.CurrentCell = history.Rows[0].Cells[0];
+                form.clickcmdsubdel();
+                Assert.Equal(new object[] { "001", "002" }, new[] { Cell(history, 0, "fsn"), Cell(history, 1, "fsn") });
+                form.clickcmdsave();
+                DataTable rows = TestDb.Table("select fsn, fpunish from perp_personw1 where fid = 'W01' order by fsn");
+                Assert.Equal(new[] { "001 记过002", "002 记过003" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+                Assert.Equal(2, history.Rows.Count);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void search_by_name_and_post_finds_the_person()
+        {
+            EnterPeople();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                Ui.Run(() => form.clickcmdsearch(), DialogResult.OK, f =>
+                {
+                    Ui.Find<TextBox>(f, "fname").Text = "张";
+                    Ui.Find<TextBox>(f, "fpos").Text = "组长";
+                    Ui.Find<Button>(f, "button1").PerformClick();
+                });
+                Assert.Equal(new[] { "找到符合条件的记录有1条" }, Ui.Messages);
+                DataGridView people = Ui.Find<DataGridView>(form, "dataGridView1");
+                Assert.Equal(1, people.Rows.Count);
+                Assert.Equal("W01", Cell(people, 0, "fid"));
+            }
+            finally { main.Dispose(); }
+        }
+    }
+}
