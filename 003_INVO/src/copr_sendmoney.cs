@@ -481,7 +481,7 @@ namespace INVO
 				// name.
 				fsql=fsql+" and (fcarid =@fcarid or fcar =@fcarid)";
 			}
-			if(textBox1.Text!="")
+			if(textBox2.Text!="")
 			{
 				fsql=fsql+" and fcustid in (select fid from bas_customer where fsales =@fsales)";
 			}

@@ -523,6 +523,7 @@ namespace INVO
             this.fcheckBox1.TabIndex = 19;
             this.fcheckBox1.Text = "客户编号";
             this.fcheckBox1.UseVisualStyleBackColor = true;
+            this.fcheckBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
             // 
             // treeView1
             // 
@@ -1008,11 +1009,10 @@ namespace INVO
             dateTimePicker1.Value = DateTime.Today.AddDays(1 - DateTime.Today.Day);
             dateTimePicker2.Value = DateTime.Today;
             Search();
-            // Fills the id and salesperson lists from the loaded rows. comboBox2 skips duplicates,
+            // Fills the salesperson list from the loaded rows. comboBox2 skips duplicates,
             // so each salesperson appears once.
             foreach (DataRow dr1 in basbds_customer1.basm_customer.Rows)
             {
-                comboBox1.Items.Add(dr1["fid"].ToString());
                 string s = dr1["fsales"].ToString().Trim();
                 if (!comboBox2.Items.Contains(s))
                 {
@@ -1061,7 +1061,7 @@ namespace INVO
             da.SelectCommand.Parameters.AddWithValue("@t2", t2);
             // Both filter parameters are always added, even when their clause was not appended.
             // Unused parameters are simply ignored by SQL Server.
-            da.SelectCommand.Parameters.AddWithValue("@fid", comboBox1.Text);
+            da.SelectCommand.Parameters.AddWithValue("@fid", pcustid);
             da.SelectCommand.Parameters.AddWithValue("@fsales", comboBox2.Text);
             da.Fill(basbds_customer1, "basm_customer");
             loginDB.sqlConnection1.Close();
@@ -1220,7 +1220,7 @@ namespace INVO
             {
                 m1 = m1 + double.Parse(dr["fmoney"].ToString());
                 m2 = m2 + double.Parse(dr["fmoney2"].ToString());
-                m3 = m3 + double.Parse(dr["femoney"].ToString());
+                m3 = double.Parse(dr["femoney"].ToString());
             }
             textBox2.Text = m1.ToString();
             textBox3.Text = m2.ToString();

@@ -111,6 +111,7 @@ namespace CrystalDecisions.Windows.Forms
                     DataGridView grid = new DataGridView();
                     grid.Dock = DockStyle.Fill;
                     grid.ReadOnly = true;
+                    grid.AllowUserToAddRows = false;
                     grid.DataSource = t;
                     page.Controls.Add(grid);
                     tabs.TabPages.Add(page);
