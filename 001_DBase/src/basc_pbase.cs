@@ -2268,7 +2268,7 @@ namespace DBase
 							break;
 						case 2:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[0].ToString()) * lrate(flute)) * 6.58 * 9.8;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute)) * 6.58 * 9.8;
 								zhazhi = nanpou(chars[0].ToString());
 							}
 							break;
@@ -2332,7 +2332,7 @@ namespace DBase
 							break;
 						case 2:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[0].ToString()) * lrate(flute.Substring(0, 1))) * 6.58;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1))) * 6.58;
 								zhazhi = nanpou(chars[0].ToString());
 							}
 							break;
@@ -2424,12 +2424,12 @@ namespace DBase
 							break;
 						case 6:
 							{
-								tempweigh = paperprice(chars[0].ToString()) + paperprice(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + paperprice(chars[2].ToString()) + paperprice(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + paperprice(chars[4].ToString()) + paperprice(chars[3].ToString()) * lrate(flute.Substring(2, 1));
+								tempweigh = paperprice(chars[0].ToString()) + paperprice(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + paperprice(chars[2].ToString()) + paperprice(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + paperprice(chars[4].ToString()) + paperprice(chars[5].ToString()) * lrate(flute.Substring(2, 1));
 							}
 							break;
 						case 7:
 							{
-								tempweigh = paperprice(chars[0].ToString()) + paperprice(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + paperprice(chars[2].ToString()) + paperprice(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + paperprice(chars[4].ToString()) + paperprice(chars[3].ToString()) * lrate(flute.Substring(2, 1)) + paperprice(chars[6].ToString());
+								tempweigh = paperprice(chars[0].ToString()) + paperprice(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + paperprice(chars[2].ToString()) + paperprice(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + paperprice(chars[4].ToString()) + paperprice(chars[5].ToString()) * lrate(flute.Substring(2, 1)) + paperprice(chars[6].ToString());
 							}
 							break;
 						default:
