@@ -83,6 +83,11 @@ namespace Tests
 
                 DataTable saved = TestDb.Table("select m.fid, m.fname, m.funit, p.fid, p.fchoose, q.fid, q.fthan from bas_massvalue m join bas_paperbase p on p.fclass = m.fname join bas_qtyprice q on q.fclass = m.fname");
                 Assert.Equal(new object[] { "1", "A楞", "厘米", "1001", false, "101", "大于或等于" }, saved.Rows.Cast<DataRow>().Single().ItemArray);
+                Form again = Open(main, "纸质及相关资料");
+                Ui.Find<TabControl>(again, "tabControl1").SelectedIndex = 1;
+                Ui.Pump();
+                Assert.Equal("1001", Cell(Ui.Find<DataGridView>(again, "dataGridView2"), 0, "fid").Value);
+                again.Close();
                 tabs.SelectedIndex = 3;
                 Ui.Pump();
                 Assert.Equal(1, categories.Rows.Count);

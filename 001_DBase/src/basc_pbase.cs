@@ -664,8 +664,8 @@ namespace DBase
 			// 
 			// bindingSource2
 			// 
-			this.bindingSource2.DataMember = "bas_massvalue_bas_paperbase";
 			this.bindingSource2.DataSource = this.bindingSource1;
+			this.bindingSource2.DataMember = "bas_massvalue_bas_paperbase";
 			// 
 			// tabPage4
 			// 
@@ -746,8 +746,8 @@ namespace DBase
 			// 
 			// bindingSource3
 			// 
-			this.bindingSource3.DataMember = "bas_massvalue_bas_qtyprice";
 			this.bindingSource3.DataSource = this.bindingSource1;
+			this.bindingSource3.DataMember = "bas_massvalue_bas_qtyprice";
 			// 
 			// panel2
 			// 
