@@ -259,6 +259,10 @@ namespace DAL
 		{
 			try
 			{
+				// Mono's CurrencyManager.EndCurrentEdit leaves the bound controls' values out of the record
+				// (.NET's takes them): while a record is entered or edited, take them before the command.
+				if (addflag || editflag)
+					this.ValidateChildren(ValidationConstraints.None);
 				if (e.Button == this.toolBarButton1)
 					this.clickcmdnew();
 				else if (e.Button == this.toolBarButton2)

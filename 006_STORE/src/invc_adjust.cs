@@ -160,7 +160,7 @@ namespace STORE
             // dateTimePicker2
             // 
             this.dateTimePicker2.CustomFormat = "yyyy-MM-dd HH:mm";
-			this.dateTimePicker2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.invcds_adjust1, "invm_adjust.fcdate"));
+			this.dateTimePicker2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.invcds_adjust1, "invm_adjust.fcdate"));
             this.dateTimePicker2.Enabled = false; 
 			this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dateTimePicker2.Location = new System.Drawing.Point(208, 496);
@@ -319,7 +319,7 @@ namespace STORE
 			// dateTimePicker1
 			// 
             this.dateTimePicker1.CustomFormat = "";
-			this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.invcds_adjust1, "invm_adjust.fdate"));
+			this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.invcds_adjust1, "invm_adjust.fdate"));
 			this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dateTimePicker1.Location = new System.Drawing.Point(208, 56);
 			this.dateTimePicker1.Name = "dateTimePicker1";
@@ -1000,8 +1000,8 @@ namespace STORE
                 addflag = false;
                 editflag = false;
                 // The search form is given column names and captions passed through as they stand.
-                string[] fldname ={ "fno", "fsuppid", "fsuppname", "fpurchaseno", "fsendno", "fdate" };
-                string[] fldcname ={ "收料单号", "供应商编号", "供应商名称", "采购单号", "送货单号", "收货日期" };
+                string[] fldname ={ "fno", "fnotes", "fmaker", "fdate" };
+                string[] fldcname ={ "单号", "备注", "制单", "盘点日期" };
                 string strTablename = "invm_adjust";
                 findform findform1 = new findform(fldname, fldcname, strTablename);
                 if (System.Windows.Forms.DialogResult.OK == findform1.ShowDialog())
