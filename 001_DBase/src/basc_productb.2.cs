@@ -698,8 +698,7 @@ namespace DBase
         #region  更新数据库
         /// <summary>
         /// Commits pending edits from all three binding sources before GetChanges, so values still
-        /// being typed are included. Only the product table is accepted after the save, so
-        /// basp_workb rows stay marked as changed.
+        /// being typed are included. All tables are accepted after the save.
         /// </summary>
         public override void UpdateDataSet()
         {
@@ -716,7 +715,7 @@ namespace DBase
                 {
                     UpdateDataSource(ChangedRows);
                     //accept tables in dataset bascds_product after update
-                    bascds_productb1.basm_productb.AcceptChanges();
+                    bascds_productb1.AcceptChanges();
 
                 }
                 catch (Exception err)

@@ -321,6 +321,7 @@ namespace DBase
 			{
 				base.clickcmdedit ();
 				editflag=true;
+				checktoolbar();
 				tabControl1.SelectedIndex=1;
 			}
 		}
@@ -344,15 +345,16 @@ namespace DBase
 		{
 			UpdateDataSet();
 			base.clickcmdsave ();
-			// addflag is cleared before going back to tab 0. With either flag still set, the tab
+			// Both flags are cleared before going back to tab 0. With either flag still set, the tab
 			// handler would send the view back to tab 1.
-			addflag=false;
+			addflag=editflag=false;
+			checktoolbar();
 			tabControl1.SelectedIndex=0;
 		}
 		public override void  clickcmdup()
 		{
 			bindingSource1.MoveFirst();
-			base.clickcmdrecall();
+			base.clickcmdup();
 			checktoolbar();
 		}
 		public override void clickcmdnext()
@@ -415,7 +417,7 @@ namespace DBase
 		private void fmass_combobox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 
-			if((addflag || editflag) && mulcomgmass.SelectedIndex!=-1)
+			if((addflag || editflag) && mulcommass.SelectedIndex!=-1)
 			{
 				DataRowView cur;
 				// Columns 0 to 3 of the selected mulcommass row feed the related fields.
@@ -516,6 +518,15 @@ namespace DBase
 
 		private void multicustid_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			if(multicustid.SelectedIndex!=-1)
+			{
+				DataRowView cur=(DataRowView)multicustid.SelectedItem;
+				set_unit_dot(cur["fid"].ToString());
+				if((addflag || editflag) && bindingSource1.Current!=null)
+				{
+					((DataRowView)bindingSource1.Current)["fcustname"]=cur["fname"];
+				}
+			}
 		}
 
 		private void multibox_SelectedIndexChanged(object sender, System.EventArgs e)

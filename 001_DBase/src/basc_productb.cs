@@ -303,7 +303,7 @@ namespace DBase
 
 				//纸质重量/**//////////////
 				string strcmd="SELECT fid, fname,flute, fclass,isnull(fweight,0)as fweigh,"+
-					"isnull(fchick,0)as fchick,isnull((select fding from bas_massvalue where fname=bas_paperbase.fclass ),0)as fding,isnull((select fbian from bas_massvalue where fname=bas_paperbase.fclass ),0)as fbian,isnull((select fadd from bas_massvalue where fid=bas_paperbase.fclass),0)as fadd  FROM bas_paperbase where fid = @id";
+					"isnull(fchick,0)as fchick,isnull((select fding from bas_massvalue where fname=bas_paperbase.fclass ),0)as fding,isnull((select fbian from bas_massvalue where fname=bas_paperbase.fclass ),0)as fbian,isnull((select fadd from bas_massvalue where fname=bas_paperbase.fclass),0)as fadd  FROM bas_paperbase where fid = @id";
 				System.Data.SqlClient.SqlCommand tcmd=new System.Data.SqlClient.SqlCommand (strcmd,con.sqlConnection1);
 				// A null id is sent as DBNull. Because fid = NULL matches no row, the paper fields
 				// keep their previous values.

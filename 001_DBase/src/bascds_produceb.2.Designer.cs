@@ -1,7 +1,7 @@
 namespace DBase {
     #pragma warning disable 1591
 
-    public partial class bascds_produceb : global::System.Data.DataSet {
+    public partial class bascds_productb : global::System.Data.DataSet {
         public partial class basm_productbDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn fworks1Column {
@@ -578,49 +578,13 @@ namespace DBase {
                 }
             }
             
-            public event basm_productbRowChangeEventHandler basm_productbRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.il += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.il -= value;
-                }
-            }
+            public event basm_productbRowChangeEventHandler basm_productbRowChanging;
             
-            public event basm_productbRowChangeEventHandler basm_productbRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.im += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.im -= value;
-                }
-            }
+            public event basm_productbRowChangeEventHandler basm_productbRowChanged;
             
-            public event basm_productbRowChangeEventHandler basm_productbRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.io += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.io -= value;
-                }
-            }
+            public event basm_productbRowChangeEventHandler basm_productbRowDeleting;
             
-            public event basm_productbRowChangeEventHandler basm_productbRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ip += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ip -= value;
-                }
-            }
+            public event basm_productbRowChangeEventHandler basm_productbRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Addbasm_productbRow(basm_productbRow row) {

@@ -4,7 +4,7 @@ namespace DBase {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    public partial class bascds_produceb : global::System.Data.DataSet {
+    public partial class bascds_productb : global::System.Data.DataSet {
         /// <summary>
         ///表示类型化 DataTable。
         ///</summary>

@@ -4,7 +4,7 @@ namespace DBase {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class bascds_produceb : global::System.Data.DataSet {
+    public partial class bascds_productb : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

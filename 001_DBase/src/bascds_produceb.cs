@@ -6,7 +6,7 @@ namespace DBase {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class bascds_produceb : global::System.Data.DataSet {
+    public partial class bascds_productb : global::System.Data.DataSet {
         public partial class basm_productbRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
