@@ -18,6 +18,14 @@ namespace Main
         {
             InitializeComponent();
             // Each screen's menu item.
+            additem(menuPERSON, "宿舍住宿状态", () => new PERSON.perc_roomflag());
+            additem(menuPERSON, "员工离职档案", () => new PERSON.perc_personw());
+            additem(menuDBase, "印刷颜色设定", () => new DBase.basc_colour());
+            additem(menuDBase, "纸质及相关资料", () => new DBase.basc_pbase());
+            additem(menuDBase, "成品资料", () => new DBase.basc_productb());
+            additem(menuSTORE, "仓库物料库存调整", () => new STORE.invc_adjust());
+            additem(menuINVO, "客户往来账", () => new INVO.invr_salesmoney());
+            additem(menuINVO, "送货运费统计", () => new INVO.copr_sendmoney());
         }
 
         private void InitializeComponent()

@@ -198,7 +198,7 @@ namespace DBase
 
         /// <summary>
         /// A right-click in add or edit mode opens a picker of saved die patterns (cop_bmodel) for
-        /// the customer named in textBox2. The chosen id goes into comboBox4.
+        /// the customer in textBox2. The chosen id goes into comboBox4.
         /// </summary>
         private void comboBox4_MouseDown(object sender, MouseEventArgs e)
         {
@@ -209,7 +209,7 @@ namespace DBase
                 {
                     // Single quotes in the customer text are doubled, so a name such as O'Neil
                     // stays inside the SQL string literal.
-                    selstr = "select fid as '编号',isnull(fpname,'') as '品名',convert(varchar(10),fbwide)+'x'+convert(varchar(10),fbleng)+convert(varchar(10),fbwide) +'='+convert(varchar(10),fbqty) as '啤度' from cop_bmodel where fcustname ='" + textBox2.Text.Replace("'", "''") + "' order by fid";
+                    selstr = "select fid as '编号',isnull(fpname,'') as '品名',convert(varchar(10),fbwide)+'x'+convert(varchar(10),fbleng) +'='+convert(varchar(10),fbqty) as '啤度' from cop_bmodel where fcustid ='" + textBox2.Text.Replace("'", "''") + "' order by fid";
                     DAL.inputcname f = new DAL.inputcname(selstr);
                     if (f.ShowDialog(this) == DialogResult.OK)
                     {
@@ -227,8 +227,7 @@ namespace DBase
         }
 
         /// <summary>
-        /// Same picker as comboBox4, but it lists print plates from bas_model, matched on customer
-        /// id rather than name.
+        /// Same picker as comboBox4, but it lists print plates from bas_model.
         /// </summary>
         private void comboBox3_MouseDown(object sender, MouseEventArgs e)
         {

@@ -132,8 +132,12 @@ namespace DBase
             catch (SqlException err)
             {
                 // Only SqlException is caught; a FormatException from double.Parse on a bad config
-                // value leaves the form and the open shared connection as they are.
+                // value leaves the form as it is.
                 MessageBox.Show(err.ToString(),"错误信息");
+            }
+            finally
+            {
+                con1.sqlConnection1.Close();
             }
         }
         //////////////////加载原纸信息
@@ -143,13 +147,13 @@ namespace DBase
             try
             {
                 // A private connection is opened here so this lookup does not share a reader with
-                // con1, which set_config leaves open.
+                // con1.
                 Component1 com = new Component1();
                 com.sqlConnection1.Open();
-                // fding and fbian look up bas_massvalue by fname, while fadd looks it up by fid,
-                // both matched against the paper's class. Each subquery must return at most one
-                // row, or SQL Server raises an error.
-                ssql = "SELECT fid, fname,flute, fclass,isnull(fweight,0)as fweigh,isnull(fchick,0)as fchick,isnull((select fding from bas_massvalue where fname=bas_paperbase.fclass ),0)as fding,isnull((select fbian from bas_massvalue where fname=bas_paperbase.fclass ),0)as fbian,isnull((select fadd from bas_massvalue where fid=bas_paperbase.fclass),0)as fadd  FROM bas_paperbase where fid = @fid";
+                // fding, fbian and fadd look up bas_massvalue by fname, matched against the
+                // paper's class. Each subquery must return at most one row, or SQL Server raises
+                // an error.
+                ssql = "SELECT fid, fname,flute, fclass,isnull(fweight,0)as fweigh,isnull(fchick,0)as fchick,isnull((select fding from bas_massvalue where fname=bas_paperbase.fclass ),0)as fding,isnull((select fbian from bas_massvalue where fname=bas_paperbase.fclass ),0)as fbian,isnull((select fadd from bas_massvalue where fname=bas_paperbase.fclass),0)as fadd  FROM bas_paperbase where fid = @fid";
                 SqlCommand cmd = new SqlCommand(ssql, com.sqlConnection1);
                 cmd.Parameters.AddWithValue("@fid", (object)id ?? DBNull.Value);
                 SqlDataReader sdr = cmd.ExecuteReader();
