@@ -44,9 +44,14 @@ namespace Tests
                 Assert.Equal(new[] { "数据保存成功！" }, Ui.Messages);
                 Assert.Equal(new object[] { "01", "大红", "专色" }, TestDb.Table("select fid, fname, fnote from bas_colour").Rows.Cast<DataRow>().Single().ItemArray);
 
+                TestDb.Exec("insert into bas_colour (fid, fname) values ('02', '蓝')");
                 Form again = Open(main, "印刷颜色设定");
-                Assert.Equal("大红", Ui.Find<DataGrid>(again, "DataGride1")[0, 1]);
+                DataGrid listed = Ui.Find<DataGrid>(again, "DataGride1");
+                Assert.Equal("大红", listed[0, 1]);
+                listed.CurrentRowIndex = 1;
+                Assert.Equal(1, listed.CurrentRowIndex);
                 again.Close();
+                TestDb.Exec("delete from bas_colour where fid = '02'");
 
                 Ui.Run(() => Ui.Find<Button>(form, "button4").PerformClick(), DialogResult.Yes);
                 Assert.Equal(new[] { "的确要删除当前笔资料吗？", "该用户已经在数据库里删除！请重新录入" }, Ui.Messages);

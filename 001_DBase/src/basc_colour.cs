@@ -61,7 +61,7 @@ namespace DBase
 			this.button6 = new System.Windows.Forms.Button();
 			this.dataView1 = new System.Data.DataView();
 			this.bascds_colour1 = new DBase.bascds_colour();
-			this.DataGride1 = new System.Windows.Forms.DataGrid();
+			this.DataGride1 = new DAL.monogrid();
 			this.dataGridTableStyle1 = new System.Windows.Forms.DataGridTableStyle();
 			this.dataGridTextBoxColumn1 = new System.Windows.Forms.DataGridTextBoxColumn();
 			this.dataGridTextBoxColumn2 = new System.Windows.Forms.DataGridTextBoxColumn();
