@@ -40,6 +40,7 @@ namespace Main
             this.MainMenuStrip = this.menuStrip1;
             this.IsMdiContainer = true;
             this.Text = "纸箱厂管理系统";
+            this.ClientSize = new System.Drawing.Size(1200, 900);
             this.WindowState = FormWindowState.Maximized;
         }
 
