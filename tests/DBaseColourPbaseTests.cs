@@ -49,9 +49,9 @@ namespace Tests
                 DataGrid listed = Ui.Find<DataGrid>(again, "DataGride1");
                 Assert.Equal("大红", listed[0, 1]);
                 listed.CurrentRowIndex = 1;
-                Assert.Equal(1, listed.CurrentRowIndex);
+                Ui.Run(() => Ui.Find<Button>(again, "button4").PerformClick(), DialogResult.Yes);
+                Assert.Equal(new object[] { "01" }, TestDb.Table("select fid from bas_colour").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
                 again.Close();
-                TestDb.Exec("delete from bas_colour where fid = '02'");
 
                 Ui.Run(() => Ui.Find<Button>(form, "button4").PerformClick(), DialogResult.Yes);
                 Assert.Equal(new[] { "的确要删除当前笔资料吗？", "该用户已经在数据库里删除！请重新录入" }, Ui.Messages);
