@@ -9,20 +9,6 @@ namespace Tests
     /// <summary>印刷颜色设定 (basc_colour) and 纸质及相关资料 (basc_pbase), opened from the main menu.</summary>
     public class DBaseColourPbaseTests
     {
-        static Form Open(Main.mainform main, string text)
-        {
-            ToolStripMenuItem menu = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text == text);
-            menu.PerformClick();
-            Ui.Pump();
-            return main.MdiChildren.Last();
-        }
-
-        static DataGridViewCell Cell(DataGridView grid, int row, string field)
-        {
-            return grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field);
-        }
-
         [Fact]
         public void colour_is_added_saved_and_deleted()
         {
@@ -31,7 +17,7 @@ namespace Tests
             main.Show();
             try
             {
-                Form form = Open(main, "印刷颜色设定");
+                Form form = Ui.Open(main, "印刷颜色设定");
                 DataGrid grid = Ui.Find<DataGrid>(form, "DataGride1");
                 Ui.Find<Button>(form, "button6").PerformClick();
                 grid[0, 0] = "01";
@@ -45,7 +31,7 @@ namespace Tests
                 Assert.Equal(new object[] { "01", "大红", "专色" }, TestDb.Table("select fid, fname, fnote from bas_colour").Rows.Cast<DataRow>().Single().ItemArray);
 
                 TestDb.Exec("insert into bas_colour (fid, fname) values ('02', '蓝')");
-                Form again = Open(main, "印刷颜色设定");
+                Form again = Ui.Open(main, "印刷颜色设定");
                 DataGrid listed = Ui.Find<DataGrid>(again, "DataGride1");
                 Assert.Equal("大红", listed[0, 1]);
                 listed.CurrentRowIndex = 1;
@@ -69,14 +55,14 @@ namespace Tests
             main.Show();
             try
             {
-                DAL.standform4 form = (DAL.standform4)Open(main, "纸质及相关资料");
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "纸质及相关资料");
                 TabControl tabs = Ui.Find<TabControl>(form, "tabControl1");
                 TabControl subtabs = Ui.Find<TabControl>(form, "tabControl2");
                 DataGridView categories = Ui.Find<DataGridView>(form, "dataGridView1");
 
                 form.clickcmdnew();
-                Cell(categories, 0, "fname").Value = "A楞";
-                Cell(categories, 0, "funit").Value = "厘米";
+                Ui.Cell(categories, 0, "fname").Value = "A楞";
+                Ui.Cell(categories, 0, "funit").Value = "厘米";
                 tabs.SelectedIndex = 1;
                 Ui.Pump();
                 form.clickcmdnew();
@@ -88,18 +74,18 @@ namespace Tests
 
                 DataTable saved = TestDb.Table("select m.fid, m.fname, m.funit, p.fid, p.fchoose, q.fid, q.fthan from bas_massvalue m join bas_paperbase p on p.fclass = m.fname join bas_qtyprice q on q.fclass = m.fname");
                 Assert.Equal(new object[] { "1", "A楞", "厘米", "1001", false, "101", "大于或等于" }, saved.Rows.Cast<DataRow>().Single().ItemArray);
-                Form again = Open(main, "纸质及相关资料");
+                Form again = Ui.Open(main, "纸质及相关资料");
                 Ui.Find<TabControl>(again, "tabControl1").SelectedIndex = 1;
                 Ui.Pump();
-                Assert.Equal("1001", Cell(Ui.Find<DataGridView>(again, "dataGridView2"), 0, "fid").Value);
+                Assert.Equal("1001", Ui.Cell(Ui.Find<DataGridView>(again, "dataGridView2"), 0, "fid").Value);
                 again.Close();
                 tabs.SelectedIndex = 3;
                 Ui.Pump();
                 Assert.Equal(1, categories.Rows.Count);
-                Assert.Equal("A楞", Cell(Ui.Find<DataGridView>(form, "dataGridView5"), 0, "fclass").Value);
+                Assert.Equal("A楞", Ui.Cell(Ui.Find<DataGridView>(form, "dataGridView5"), 0, "fclass").Value);
                 tabs.SelectedIndex = 4;
                 Ui.Pump();
-                Assert.Equal("大于或等于", Cell(Ui.Find<DataGridView>(form, "dataGridView6"), 0, "fthan").Value);
+                Assert.Equal("大于或等于", Ui.Cell(Ui.Find<DataGridView>(form, "dataGridView6"), 0, "fthan").Value);
             }
             finally { main.Dispose(); }
         }
@@ -117,14 +103,14 @@ namespace Tests
             main.Show();
             try
             {
-                DAL.standform4 form = (DAL.standform4)Open(main, "纸质及相关资料");
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "纸质及相关资料");
                 Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 3;
                 Ui.Pump();
                 form.clickcmdedit();
                 DataGridView all = Ui.Find<DataGridView>(form, "dataGridView5");
-                Cell(all, 0, "fchoose").Value = true;
-                Cell(all, 1, "fchoose").Value = true;
-                all.CurrentCell = Cell(all, 1, "fname");
+                Ui.Cell(all, 0, "fchoose").Value = true;
+                Ui.Cell(all, 1, "fchoose").Value = true;
+                all.CurrentCell = Ui.Cell(all, 1, "fname");
                 Ui.Find<ComboBox>(form, "comboBox3").SelectedIndex = 1; // N/CM2
                 Ui.Run(() => Ui.Find<Button>(form, "button1").PerformClick(), DialogResult.Yes);
                 Assert.Equal(new[] { "需要重新按配方重新计算吗？" }, Ui.Messages);

@@ -11,11 +11,7 @@ namespace Tests
     {
         internal static DBase.basc_productb Open(Main.mainform main)
         {
-            ToolStripMenuItem menu = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text == "成品资料");
-            menu.PerformClick();
-            Ui.Pump();
-            return (DBase.basc_productb)main.MdiChildren.Last();
+            return (DBase.basc_productb)Ui.Open(main, "成品资料");
         }
 
         /// <summary>
@@ -43,24 +39,19 @@ namespace Tests
             TestDb.Exec("insert into bas_work (fid, fname, frate, ftime, fprice, funit) values ('02', @p0, 1, 1, 0.05, @p1)", "开槽", "个");
         }
 
-        internal static T Get<T>(Control form, string name) where T : Control
-        {
-            return Ui.Find<T>(form, name);
-        }
-
         /// <summary>Types text into box and leaves it for next, as the user tabs on.</summary>
         internal static void Type(Control form, string box, string text, string next)
         {
-            TextBox t = Get<TextBox>(form, box);
+            TextBox t = Ui.Find<TextBox>(form, box);
             t.Focus();
             t.Text = text;
-            Get<Control>(form, next).Focus();
+            Ui.Find<Control>(form, next).Focus();
             Ui.Pump();
         }
 
         static void Pick(Control form, string combo, string text)
         {
-            ComboBox c = Get<ComboBox>(form, combo);
+            ComboBox c = Ui.Find<ComboBox>(form, combo);
             c.SelectedIndex = c.FindStringExact(text);
             Ui.Pump();
         }
@@ -90,18 +81,18 @@ namespace Tests
 
                 // Price (12+8+1.5)*2*(8+6)*2/100; weight the same with G=0.5 over 1000; area
                 // (12+8+1.5+0.5)*2*(8+6+0.25)/100 = 6.27 to the customer's 1 place; volume 0.576 to 2.
-                Assert.Equal("12.04", Get<TextBox>(form, "textBox13").Text);
-                Assert.Equal("0.301", Get<TextBox>(form, "textBox11").Text);
-                Assert.Equal("6.3", Get<TextBox>(form, "textBox12").Text);
-                Assert.Equal("0.58", Get<TextBox>(form, "textBox23").Text);
-                Assert.Equal("Q1", Get<TextBox>(form, "textBox30").Text);
+                Assert.Equal("12.04", Ui.Find<TextBox>(form, "textBox13").Text);
+                Assert.Equal("0.301", Ui.Find<TextBox>(form, "textBox11").Text);
+                Assert.Equal("6.3", Ui.Find<TextBox>(form, "textBox12").Text);
+                Assert.Equal("0.58", Ui.Find<TextBox>(form, "textBox23").Text);
+                Assert.Equal("Q1", Ui.Find<TextBox>(form, "textBox30").Text);
                 // Sheet (12+8)*2+1.5 = 41.5 long, 8+6+3 = 17 wide: 52 takes 3 across (waste 1/3 each),
                 // against 36 and 40 taking 2.
-                Assert.Equal("41.5", Get<TextBox>(form, "textBox37").Text);
-                Assert.Equal("17", Get<TextBox>(form, "textBox38").Text);
-                Assert.Equal("52", Get<TextBox>(form, "textBox42").Text);
-                Assert.Equal(3, Get<NumericUpDown>(form, "numericUpDown1").Value);
-                Assert.Equal("41.5", Get<TextBox>(form, "textBox34").Text);
+                Assert.Equal("41.5", Ui.Find<TextBox>(form, "textBox37").Text);
+                Assert.Equal("17", Ui.Find<TextBox>(form, "textBox38").Text);
+                Assert.Equal("52", Ui.Find<TextBox>(form, "textBox42").Text);
+                Assert.Equal(3, Ui.Find<NumericUpDown>(form, "numericUpDown1").Value);
+                Assert.Equal("41.5", Ui.Find<TextBox>(form, "textBox34").Text);
 
                 form.clickcmdsave();
                 DataTable row = TestDb.Table("select fcustname, funit, fbox, fmass, fgmass, fprice, farea, fpwide, fpqty from basm_productb where fid = 'A100'");
@@ -129,18 +120,18 @@ namespace Tests
                 Pick(form, "multicustid", "C02");
                 Type(form, "textBox4", "A200", "textBox5");
                 Type(form, "textBox5", "彩盒", "textBox6");
-                string fno = Get<TextBox>(form, "textBox1").Text;
+                string fno = Ui.Find<TextBox>(form, "textBox1").Text;
                 form.clickcmdsave();
 
                 form.clickcmdedit();
-                Ui.Run(() => Get<Button>(form, "button1").PerformClick(), DialogResult.OK, dialog =>
+                Ui.Run(() => Ui.Find<Button>(form, "button1").PerformClick(), DialogResult.OK, dialog =>
                 {
                     DataGridView works = Ui.Find<DataGridView>(dialog, "dataGridView1");
                     works.Rows[0].Selected = true;
                     works.Rows[1].Selected = true;
                     Ui.Find<Button>(dialog, "button1").PerformClick();
                 });
-                Assert.Equal(2, Get<DataGridView>(form, "dataGridView2").Rows.Count);
+                Assert.Equal(2, Ui.Find<DataGridView>(form, "dataGridView2").Rows.Count);
                 form.clickcmdsave();
 
                 // A later save sends only the product again, not the process rows already saved.
@@ -151,11 +142,11 @@ namespace Tests
 
                 DBase.basc_productb again = Open(main);
                 again.clickcmddown();
-                Get<TabControl>(again, "tabControl1").SelectedIndex = 1;
+                Ui.Find<TabControl>(again, "tabControl1").SelectedIndex = 1;
                 Ui.Pump();
-                Assert.Equal(fno, Get<TextBox>(again, "textBox1").Text);
+                Assert.Equal(fno, Ui.Find<TextBox>(again, "textBox1").Text);
                 Assert.Equal("顾客二", TestDb.Scalar("select fcustname from basm_productb where fno = @p0", fno));
-                DataGridView rows = Get<DataGridView>(again, "dataGridView2");
+                DataGridView rows = Ui.Find<DataGridView>(again, "dataGridView2");
                 Assert.Equal(2, rows.Rows.Count);
                 Assert.Equal(new object[] { 1, "印刷", 2, "开槽" }, new[] { rows.Rows[0].Cells[0].Value, rows.Rows[0].Cells[2].Value, rows.Rows[1].Cells[0].Value, rows.Rows[1].Cells[2].Value });
             }
@@ -175,7 +166,7 @@ namespace Tests
                 DBase.basc_productb form = Open(main);
                 form.clickcmdnew();
                 Ui.Pump();
-                Assert.Equal(month + "0008", Get<TextBox>(form, "textBox1").Text);
+                Assert.Equal(month + "0008", Ui.Find<TextBox>(form, "textBox1").Text);
             }
             finally { main.Dispose(); }
         }
@@ -192,11 +183,11 @@ namespace Tests
             try
             {
                 DBase.basc_productb form = Open(main);
-                DataGridView list = Get<DataGridView>(form, "dataGridView1");
+                DataGridView list = Ui.Find<DataGridView>(form, "dataGridView1");
                 Assert.Equal(3, list.Rows.Count);
                 form.clickcmdsearch();
                 Pick(form, "fcomboBox1", "C02");
-                Get<Button>(form, "fbutton1").PerformClick();
+                Ui.Find<Button>(form, "fbutton1").PerformClick();
                 Ui.Pump();
                 Assert.Equal(new[] { "A2", "B3" }, list.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["fid"].Value).ToArray());
             }

@@ -13,19 +13,6 @@ namespace Tests
     {
         static readonly DateTime Mar1 = new DateTime(2024, 3, 1), Mar31 = new DateTime(2024, 3, 31);
 
-        static Form Open(Main.mainform main, string text)
-        {
-            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-                .First(i => i.Text == text).PerformClick();
-            Ui.Pump();
-            return main.MdiChildren.Last();
-        }
-
-        static object Cell(DataGridView grid, int row, string field)
-        {
-            return grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field).Value;
-        }
-
         static void Reset()
         {
             TestDb.Reset("bas_customer", "copm_sendb", "copp_sendb", "copp_sendb1", "copm_sendp", "invp_custpayed", "custp_send",
@@ -101,18 +88,18 @@ namespace Tests
             main.Show();
             try
             {
-                Form form = Open(main, "客户往来账");
+                Form form = Ui.Open(main, "客户往来账");
                 Ledger(form);
                 DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
                 Assert.Equal(1, grid.Rows.Count);   // B厂 has nothing: 不显示零 hides it
-                Assert.Equal("C01", Cell(grid, 0, "fid"));
-                Assert.Equal(240.0, Cell(grid, 0, "finvoice"));   // 100 + 200 - (50 + 10)
-                Assert.Equal(500.0, Cell(grid, 0, "fsendmoney")); // 300 + 400 × 0.5
-                Assert.Equal(120.0, Cell(grid, 0, "fmoney"));
-                Assert.Equal(30.0, Cell(grid, 0, "fmoney2"));
-                Assert.Equal(590.0, Cell(grid, 0, "femoney"));
-                Assert.Equal(410.0, Cell(grid, 0, "fcmoney"));
-                Assert.Equal(30 - (DateTime.Today - new DateTime(2024, 3, 10)).Days, Cell(grid, 0, "fcdays"));
+                Assert.Equal("C01", Ui.Cell(grid, 0, "fid").Value);
+                Assert.Equal(240.0, Ui.Cell(grid, 0, "finvoice").Value);   // 100 + 200 - (50 + 10)
+                Assert.Equal(500.0, Ui.Cell(grid, 0, "fsendmoney").Value); // 300 + 400 × 0.5
+                Assert.Equal(120.0, Ui.Cell(grid, 0, "fmoney").Value);
+                Assert.Equal(30.0, Ui.Cell(grid, 0, "fmoney2").Value);
+                Assert.Equal(590.0, Ui.Cell(grid, 0, "femoney").Value);
+                Assert.Equal(410.0, Ui.Cell(grid, 0, "fcmoney").Value);
+                Assert.Equal(30 - (DateTime.Today - new DateTime(2024, 3, 10)).Days, Ui.Cell(grid, 0, "fcdays").Value);
                 Assert.Equal("590", Ui.Find<TextBox>(form, "textBox4").Text);
             }
             finally { Close(main); }
@@ -128,7 +115,7 @@ namespace Tests
             main.Show();
             try
             {
-                Form form = Open(main, "客户往来账");
+                Form form = Ui.Open(main, "客户往来账");
                 Ui.Find<DateTimePicker>(form, "dateTimePicker1").Value = Mar1;
                 Ui.Find<DateTimePicker>(form, "dateTimePicker2").Value = Mar31;
                 TreeView tree = Ui.Find<TreeView>(form, "treeView1");
@@ -137,8 +124,8 @@ namespace Tests
                 Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Ui.Pump();
                 DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView2");
-                Assert.Equal(new[] { "期初欠款", "送纸箱", "收货款", "送纸板" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Cell(grid, r.Index, "fway")));
-                Assert.Equal(new object[] { 240.0, 540.0, 390.0, 790.0 }, grid.Rows.Cast<DataGridViewRow>().Select(r => Cell(grid, r.Index, "femoney")));
+                Assert.Equal(new[] { "期初欠款", "送纸箱", "收货款", "送纸板" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Ui.Cell(grid, r.Index, "fway").Value));
+                Assert.Equal(new object[] { 240.0, 540.0, 390.0, 790.0 }, grid.Rows.Cast<DataGridViewRow>().Select(r => Ui.Cell(grid, r.Index, "femoney").Value));
                 Assert.Equal("790", Ui.Find<TextBox>(form, "textBox4").Text);
             }
             finally { Close(main); }
@@ -157,13 +144,13 @@ namespace Tests
             main.Show();
             try
             {
-                Form form = Open(main, "客户往来账");
+                Form form = Ui.Open(main, "客户往来账");
                 Ui.Find<CheckBox>(form, "checkBox2").Checked = true;
                 Ledger(form);
                 // Top-level lines: 2 × 100 + 10; child lines are not charged; extra items: 3 × 10.
                 Assert.Equal(240.0, Convert.ToDouble(TestDb.Scalar("select ftmoney from copm_sendb where fno = 'B1'")));
                 Assert.Equal(16.0, Convert.ToDouble(TestDb.Scalar("select fsendmoney from copm_sendb where fno = 'B1'")));
-                Assert.Equal(240.0, Cell(Ui.Find<DataGridView>(form, "dataGridView1"), 0, "fsendmoney"));
+                Assert.Equal(240.0, Ui.Cell(Ui.Find<DataGridView>(form, "dataGridView1"), 0, "fsendmoney").Value);
             }
             finally { Close(main); }
         }
@@ -187,7 +174,7 @@ namespace Tests
             main.Show();
             try
             {
-                Query((INVO.copr_sendmoney)Open(main, "送货运费统计"), "radioButton3");
+                Query((INVO.copr_sendmoney)Ui.Open(main, "送货运费统计"), "radioButton3");
                 DataTable t = Report<INVO.rpt_sendmoneycount>();
                 Assert.Equal("bas_sendprice", t.TableName);
                 Assert.Equal(new[] { "T1|粤A1|1|2024-03-05|180|3|40", "T1|粤A1|1|2024-03-06|150|1|0" },
@@ -221,7 +208,7 @@ namespace Tests
             main.Show();
             try
             {
-                INVO.copr_sendmoney form = (INVO.copr_sendmoney)Open(main, "送货运费统计");
+                INVO.copr_sendmoney form = (INVO.copr_sendmoney)Ui.Open(main, "送货运费统计");
                 form.textBox1.Text = "T1";
                 form.textBox2.Text = "T1";
                 Query(form, "radioButton4");
@@ -244,7 +231,7 @@ namespace Tests
             main.Show();
             try
             {
-                INVO.copr_sendmoney form = (INVO.copr_sendmoney)Open(main, "送货运费统计");
+                INVO.copr_sendmoney form = (INVO.copr_sendmoney)Ui.Open(main, "送货运费统计");
                 Query(form, "radioButton5");
                 DataTable t = Report<INVO.rpt_sendbmoney>();
                 Assert.Equal(new[] { "L1|0.2|40" }, t.Rows.Cast<DataRow>().Select(r => string.Format("{0}|{1}|{2}", r["fno"], r["frate"], r["fmoney"])));
@@ -268,7 +255,7 @@ namespace Tests
             main.Show();
             try
             {
-                INVO.copr_sendmoney form = (INVO.copr_sendmoney)Open(main, "送货运费统计");
+                INVO.copr_sendmoney form = (INVO.copr_sendmoney)Ui.Open(main, "送货运费统计");
                 form.textBox2.Text = "张三";
                 Query(form, "radioButton6");
                 DataTable t = Report<INVO.rpt_carsendp>();
@@ -292,7 +279,7 @@ namespace Tests
             main.Show();
             try
             {
-                Form form = Open(main, "客户往来账");
+                Form form = Ui.Open(main, "客户往来账");
                 Ledger(form);
                 Ui.Run(() => Ui.Find<Button>(form, "button4").PerformClick(), DialogResult.Yes, f =>
                 {

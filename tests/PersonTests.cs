@@ -9,23 +9,9 @@ namespace Tests
     /// <summary>宿舍住宿状态 (perc_roomflag) and 员工离职档案 (perc_personw), opened from the main menu.</summary>
     public class PersonTests
     {
-        static Form Open(Main.mainform main, string text)
-        {
-            ToolStripMenuItem menu = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text == text);
-            menu.PerformClick();
-            Ui.Pump();
-            return main.MdiChildren.Last();
-        }
-
-        static object Cell(DataGridView grid, int row, string field)
-        {
-            return grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field).Value;
-        }
-
         static void Edit(DataGridView grid, int row, string field, object value)
         {
-            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field);
+            grid.CurrentCell = Ui.Cell(grid, row, field);
             grid.CurrentCell.Value = value;
         }
 
@@ -53,7 +39,7 @@ namespace Tests
             main.Show();
             try
             {
-                Form form = Open(main, "宿舍住宿状态");
+                Form form = Ui.Open(main, "宿舍住宿状态");
                 TreeView tree = Ui.Find<TreeView>(form, "treeView1");
                 ListView list = Ui.Find<ListView>(form, "listView1");
                 TreeNode building = tree.Nodes[0].Nodes[0];
@@ -93,17 +79,17 @@ namespace Tests
             main.Show();
             try
             {
-                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "员工离职档案");
                 DataGridView history = Ui.Find<DataGridView>(form, "dataGridView2");
                 Assert.Equal(3, history.Rows.Count);
-                Assert.Equal("记过002", Cell(history, 1, "fpunish"));
+                Assert.Equal("记过002", Ui.Cell(history, 1, "fpunish").Value);
 
                 form.clickcmdnext();
-                Assert.Equal("李四", Cell(Ui.Find<DataGridView>(form, "dataGridView1"), 1, "fname"));
+                Assert.Equal("李四", Ui.Cell(Ui.Find<DataGridView>(form, "dataGridView1"), 1, "fname").Value);
                 Assert.Equal(1, history.Rows.Count);
-                Assert.Equal("嘉奖", Cell(history, 0, "fpunish"));
+                Assert.Equal("嘉奖", Ui.Cell(history, 0, "fpunish").Value);
                 Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
-                Assert.Equal("仓库", Cell(Ui.Find<DataGridView>(form, "dataGridView3"), 0, "fdname"));
+                Assert.Equal("仓库", Ui.Cell(Ui.Find<DataGridView>(form, "dataGridView3"), 0, "fdname").Value);
 
                 form.clickcmdup();
                 Assert.Equal(0, Ui.Find<DataGridView>(form, "dataGridView3").Rows.Count);
@@ -119,7 +105,7 @@ namespace Tests
             main.Show();
             try
             {
-                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "员工离职档案");
                 Edit(Ui.Find<DataGridView>(form, "dataGridView1"), 0, "freson", "合同到期");
                 DataGridView history = Ui.Find<DataGridView>(form, "dataGridView2");
                 Edit(history, 0, "fnote", "已结清");
@@ -139,11 +125,11 @@ namespace Tests
             main.Show();
             try
             {
-                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "员工离职档案");
                 DataGridView history = Ui.Find<DataGridView>(form, "dataGridView2");
                 history.CurrentCell = history.Rows[0].Cells[0];
                 form.clickcmdsubdel();
-                Assert.Equal(new object[] { "001", "002" }, new[] { Cell(history, 0, "fsn"), Cell(history, 1, "fsn") });
+                Assert.Equal(new object[] { "001", "002" }, new[] { Ui.Cell(history, 0, "fsn").Value, Ui.Cell(history, 1, "fsn").Value });
                 form.clickcmdsave();
                 DataTable rows = TestDb.Table("select fsn, fpunish from perp_personw1 where fid = 'W01' order by fsn");
                 Assert.Equal(new[] { "001 记过002", "002 记过003" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
@@ -160,7 +146,7 @@ namespace Tests
             main.Show();
             try
             {
-                DAL.standform4 form = (DAL.standform4)Open(main, "员工离职档案");
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "员工离职档案");
                 Ui.Run(() => form.clickcmdsearch(), DialogResult.OK, f =>
                 {
                     Ui.Find<TextBox>(f, "fname").Text = "张";
@@ -170,7 +156,7 @@ namespace Tests
                 Assert.Equal(new[] { "找到符合条件的记录有1条" }, Ui.Messages);
                 DataGridView people = Ui.Find<DataGridView>(form, "dataGridView1");
                 Assert.Equal(1, people.Rows.Count);
-                Assert.Equal("W01", Cell(people, 0, "fid"));
+                Assert.Equal("W01", Ui.Cell(people, 0, "fid").Value);
             }
             finally { main.Dispose(); }
         }

@@ -15,10 +15,7 @@ namespace Tests
 
         static standform3 Open(Main.mainform main)
         {
-            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-                .First(i => i.Text == "仓库物料库存调整").PerformClick();
-            Ui.Pump();
-            return (standform3)main.MdiChildren.Last();
+            return (standform3)Ui.Open(main, "仓库物料库存调整");
         }
 
         /// <summary>Clicks the toolbar button with this text, answering message boxes and dialogs.</summary>

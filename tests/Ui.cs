@@ -57,6 +57,21 @@ namespace Tests
             for (int i = 0; i < 5; i++) Application.DoEvents();
         }
 
+        /// <summary>Opens the screen under the main menu's item text, as a user does, and returns it.</summary>
+        public static Form Open(Main.mainform main, string text)
+        {
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
+                .First(i => i.Text == text).PerformClick();
+            Pump();
+            return main.MdiChildren.Last();
+        }
+
+        /// <summary>The cell of grid's row that shows field.</summary>
+        public static DataGridViewCell Cell(DataGridView grid, int row, string field)
+        {
+            return grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field);
+        }
+
         /// <summary>The control named name anywhere inside parent.</summary>
         public static T Find<T>(Control parent, string name) where T : Control
         {
