@@ -15,7 +15,6 @@ namespace Tests
     public static class TestDb
     {
         static readonly Process server;
-        public static readonly string ConnectionString;
 
         static TestDb()
         {
@@ -54,11 +53,7 @@ namespace Tests
             DAL.User.Manager = "sa";
             DAL.User.Gold = "sa";
             DAL.User.Authpass = "x";
-            ConnectionString = "Data Source=" + DAL.User.Auth + ";Initial Catalog=erp;User ID=sa;Password=x";
         }
-
-        /// <summary>Makes sure the server runs and DAL.User points at it.</summary>
-        public static void Start() { }
 
         static SqlCommand Command(SqlConnection cn, string sql, object[] values)
         {
@@ -69,7 +64,7 @@ namespace Tests
 
         public static int Exec(string sql, params object[] values)
         {
-            using (var cn = new SqlConnection(ConnectionString))
+            using (var cn = DAL.DAL.GetConnection())
             {
                 cn.Open();
                 return Command(cn, sql, values).ExecuteNonQuery();
@@ -78,7 +73,7 @@ namespace Tests
 
         public static object Scalar(string sql, params object[] values)
         {
-            using (var cn = new SqlConnection(ConnectionString))
+            using (var cn = DAL.DAL.GetConnection())
             {
                 cn.Open();
                 return Command(cn, sql, values).ExecuteScalar();
@@ -87,7 +82,7 @@ namespace Tests
 
         public static DataTable Table(string sql, params object[] values)
         {
-            using (var cn = new SqlConnection(ConnectionString))
+            using (var cn = DAL.DAL.GetConnection())
             {
                 var t = new DataTable();
                 new SqlDataAdapter(Command(cn, sql, values)).Fill(t);
