@@ -932,7 +932,7 @@ CREATE TABLE [Lists of LoggedIn User-Fuel Explorer] (
 	HiddenId varchar(20) NOT NULL,
 	UserName nvarchar(50) NULL,
 	IP varchar(50) NULL,
-	Picture nvarchar(100) NULL,
+	Picture image NULL,
 	[Login Date] varchar(30) NOT NULL,
 	[Login Time] varchar(30) NOT NULL,
 	[Logout Date] varchar(30) NULL,

@@ -36,6 +36,14 @@ namespace Tests
         }
 
         [Fact]
+        public void getpricenob_gives_the_customer_s_latest_price_number()
+        {
+            TestDb.Reset("copm_priceb");
+            TestDb.Exec("insert into copm_priceb (fno, fcustid, fdate) values ('P1', 'C01', '2024-01-05'), ('P2', 'C01', '2024-03-01'), ('P3', 'C02', '2024-06-01')");
+            Assert.Equal("P2", new getname().getpricenob("C01"));
+        }
+
+        [Fact]
         public void GetCYMNo_starts_the_month_at_0001_and_follows_the_stored_maximum()
         {
             TestDb.Reset("invm_adjust");
@@ -179,8 +187,8 @@ namespace Tests
             EnterUser();
             Login_DAL login = new Login_DAL();
             Assert.Equal(1, login.InsertDataDAL(login.GetPasswordDal("Wang", "Se7ret"), "ok"));
-            DataTable t = TestDb.Table("select HiddenId, UserName, IP, [Login Date], [Available to Date], Status, Description from [Lists of LoggedIn User-Fuel Explorer]");
-            Assert.Equal(new object[] { "H7", "Wang", "127.0.0.1", "2024-05-02", "2024-12-31", "Login", "ok" }, t.Rows[0].ItemArray);
+            DataTable t = TestDb.Table("select HiddenId, UserName, IP, [Login Date], [Available to Date], Status, Description, Picture from [Lists of LoggedIn User-Fuel Explorer]");
+            Assert.Equal(new object[] { "H7", "Wang", "127.0.0.1", "2024-05-02", "2024-12-31", "Login", "ok", new byte[] { 1, 2, 3 } }, t.Rows[0].ItemArray);
         }
 
         [Fact]

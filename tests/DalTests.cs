@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DAL;
 using Xunit;
@@ -83,6 +84,46 @@ namespace Tests
             Assert.Equal(120, grid.Columns["fid"].Width);
             Assert.False(grid.Columns["fnote"].Visible);
             Assert.Equal("品名", grid.Columns["fname"].HeaderText);
+            form.Dispose();
+        }
+
+        static DataTable Sales()
+        {
+            DataTable t = new DataTable("sales");
+            t.Columns.Add("fid");
+            t.Columns.Add("fqty", typeof(int));
+            t.Rows.Add("C01", 5);
+            t.Rows.Add("C02", 7);
+            return t;
+        }
+
+        [Fact]
+        public void CreateExcel_writes_the_title_headers_and_rows_into_a_copy_of_the_template()
+        {
+            OutputExcel excel = new OutputExcel(Sales().DefaultView, "销售");
+            excel.InputFilePath = Path.GetTempFileName();
+            excel.OutFilePath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
+            excel.CreateExcel();
+            string[] lines = File.ReadAllLines(excel.OutFilePath);
+            Assert.Equal(new[] { "\t销售", "\tfid\tfqty", "\t'C01\t5", "\t'C02\t7", "\t合计" }, lines);
+        }
+
+        [Fact]
+        public void GridInfoToExcel_shows_the_rows_of_the_DataSet_table_the_grid_shows()
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(new DataTable("other"));
+            ds.Tables.Add(Sales());
+            Form form = new Form();
+            DataGrid grid = new DataGrid();
+            form.Controls.Add(grid);
+            form.Show();
+            grid.SetDataBinding(ds, "sales");
+            OutputExcel.GridInfoToExcel(grid);
+            DataGridView sheet = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Excel").Controls.OfType<DataGridView>().First();
+            Assert.Equal(new object[] { "fid", "fqty", " ' C01", " ' 5", " ' C02", " ' 7" },
+                new[] { 0, 1, 2 }.SelectMany(r => new[] { sheet[0, r].Value, sheet[1, r].Value }).ToArray());
+            sheet.FindForm().Dispose();
             form.Dispose();
         }
     }

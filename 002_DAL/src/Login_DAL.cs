@@ -74,7 +74,7 @@ namespace DAL
             cmd4.Parameters.AddWithValue("@HiddenId", AuthData.Tables["Autherization"].Rows[0]["HiddenId"].ToString());
             cmd4.Parameters.AddWithValue("@UserName", AuthData.Tables["Autherization"].Rows[0]["UserName"].ToString());
             cmd4.Parameters.AddWithValue("@IP", "" + User.UserIP);
-            cmd4.Parameters.AddWithValue("@Picture", AuthData.Tables["Autherization"].Rows[0]["Picture"].ToString());
+            cmd4.Parameters.AddWithValue("@Picture", AuthData.Tables["Autherization"].Rows[0]["Picture"]);
             cmd4.Parameters.AddWithValue("@StartDate", "" + Information_State.Start_Date);
             cmd4.Parameters.AddWithValue("@StartTime", "" + Information_State.Start_Time);
             cmd4.Parameters.AddWithValue("@EndDate", "" + Information_State.End_Date);

@@ -169,9 +169,8 @@ namespace DAL
             xBk.Close(true, outFilePath, true);
             // The references are released from the innermost object outward, and GC.Collect then
             // frees any remaining runtime wrappers, so the hidden Excel process can exit.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(xSt);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(xBk);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+            foreach (object o in new object[] { xSt, xBk, excelApp })
+                if (System.Runtime.InteropServices.Marshal.IsComObject(o)) System.Runtime.InteropServices.Marshal.ReleaseComObject(o);
             GC.Collect();
         }
         /// <summary>
@@ -272,7 +271,7 @@ namespace DAL
                 //判断数据来源（有的是DataTable有的是DataView）                
                 if ((GridX.DataSource is DataSet) || (GridX.DataSource is DataTable))
                 {
-                    dt = (DataTable)GridX.DataSource;
+                    dt = GridX.DataSource as DataTable ?? ((DataSet)GridX.DataSource).Tables[GridX.DataMember];
                     rowCount = dt.Rows.Count;
                 }
                 else if (GridX.DataSource is DataView)

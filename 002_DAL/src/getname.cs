@@ -205,7 +205,7 @@ namespace DAL
                     myCommand.Parameters.AddWithValue("@custid", custid);
                     string result = myCommand.ExecuteScalar().ToString();
                     myComp.sqlConnection1.Close();
-                    return "";
+                    return result;
                 }
                 catch (System.Exception es)
                 {

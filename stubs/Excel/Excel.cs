@@ -1,9 +1,11 @@
 // Stand-in for Microsoft Excel's interop assembly (Excel is a host program that can't be had here).
-// It keeps the cell values of each sheet and, when a workbook is saved, writes them tab-separated to its file.
+// It keeps the cell values of each sheet and, when a workbook is saved, writes them tab-separated to its file;
+// made visible, it shows each workbook's sheet in a plain window with a grid of its cells.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -14,7 +16,17 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Application
     {
-        public bool Visible { get; set; }
+        private bool visible;
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                if (value && !visible)
+                    for (int i = 1; i <= Workbooks.Count; i++) ((Worksheet)Workbooks[i].ActiveSheet).Show();
+                visible = value;
+            }
+        }
         public Workbooks Workbooks { get; } = new Workbooks();
         public Range Cells { get { return ((Worksheet)Workbooks[Workbooks.Count].ActiveSheet).Cells; } }
     }
@@ -70,6 +82,21 @@ namespace Microsoft.Office.Interop.Excel
         {
             if (!values.ContainsKey(row)) values[row] = new SortedDictionary<int, object>();
             values[row][column] = value;
+        }
+        internal void Show()
+        {
+            DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+            foreach (SortedDictionary<int, object> row in values.Values)
+                foreach (int column in row.Keys)
+                    while (grid.Columns.Count < column) grid.Columns.Add("C" + (grid.Columns.Count + 1), ((char)('A' + grid.Columns.Count)).ToString());
+            foreach (KeyValuePair<int, SortedDictionary<int, object>> row in values)
+            {
+                while (grid.Rows.Count < row.Key) grid.Rows.Add();
+                foreach (KeyValuePair<int, object> cell in row.Value) grid.Rows[row.Key - 1].Cells[cell.Key - 1].Value = cell.Value;
+            }
+            Form window = new Form { Text = "Excel", Width = 800, Height = 600 };
+            window.Controls.Add(grid);
+            window.Show();
         }
         internal string ToText()
         {
