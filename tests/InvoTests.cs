@@ -132,6 +132,57 @@ namespace Tests
         }
 
         [Fact]
+        public void billing_day_opening_stops_where_the_period_starts()
+        {
+            Reset();
+            Customer("C01", "A厂", "张三", "W1", 100);
+            TestDb.Exec("update bas_customer set fday = 10");
+            DateTime p0 = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1).AddDays(9);   // last month's 10th
+            Carton("B1", "C01", p0.AddDays(-5), 200);
+            TestDb.Exec("insert into copm_sendp (fno, fcustid, fdate, ftmoney, fdiscount) values ('P1', 'C01', @p0, 400, 0.5)", p0.AddDays(-4));
+            Paid("R1", "C01", p0.AddDays(-3), 50, 10);
+            Carton("B2", "C01", p0.AddDays(2), 300);
+            TestDb.Exec("insert into copm_sendp (fno, fcustid, fdate, ftmoney, fdiscount) values ('P2', 'C01', @p0, 1000, 0.5)", p0.AddDays(5));
+            Paid("R2", "C01", p0.AddDays(6), 120, 30);
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                Form form = Ui.Open(main, "客户往来账");
+                Ui.Find<CheckBox>(form, "checkBox4").Checked = true;
+                Ledger(form);
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
+                Assert.Equal(440.0, Ui.Cell(grid, 0, "finvoice").Value);   // 100 + 200 + 400 × 0.5 - (50 + 10)
+                Assert.Equal(800.0, Ui.Cell(grid, 0, "fsendmoney").Value); // 300 + 1000 × 0.5
+                Assert.Equal(120.0, Ui.Cell(grid, 0, "fmoney").Value);
+                Assert.Equal(30.0, Ui.Cell(grid, 0, "fmoney2").Value);
+                Assert.Equal(1090.0, Ui.Cell(grid, 0, "femoney").Value);
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void customer_id_typed_after_a_pick_is_the_filter()
+        {
+            Reset();
+            Customer("C01", "A厂", "张三", "W1", 100);
+            Customer("C02", "B厂", "李四", "W1", 50);
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                Form form = Ui.Open(main, "客户往来账");
+                ComboBox box = Ui.Find<ComboBox>(form, "comboBox1");
+                box.SelectedItem = "B厂[C02]";
+                box.Text = "C01";
+                Ui.Find<Button>(form, "button1").PerformClick();
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
+                Assert.Equal(new object[] { "C01" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Ui.Cell(grid, r.Index, "fid").Value));
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
         public void recalculating_rewrites_a_carton_delivery_total_from_its_lines()
         {
             Reset();
