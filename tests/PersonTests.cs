@@ -72,6 +72,29 @@ namespace Tests
         }
 
         [Fact]
+        public void occupied_beds_dialog_shows_its_check_in_date()
+        {
+            TestDb.Reset("perm_room", "perp_room");
+            TestDb.Exec("insert into perm_room (fid, fclass, fname) values (@p0, @p1, @p2)", "1203", "A", "一号楼");
+            TestDb.Exec("insert into perp_room (fid, fsn, fpersonid, fperson, findate, flag) values (@p0, @p1, @p2, @p3, @p4, 1)", "1203", "02", "P02", "李四", new DateTime(2023, 5, 6));
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                Form form = Ui.Open(main, "宿舍住宿状态");
+                ListView list = Ui.Find<ListView>(form, "listView1");
+                TreeView tree = Ui.Find<TreeView>(form, "treeView1");
+                tree.SelectedNode = tree.Nodes[0];
+                list.Items[0].Selected = true;
+                DateTime shown = DateTime.MinValue;
+                Ui.Run(() => list.ContextMenu.MenuItems[0].PerformClick(), DialogResult.OK,
+                    f => { shown = ((PERSON.perb_roomflag)f).dateTimePicker1.Value.Date; f.DialogResult = DialogResult.Cancel; });
+                Assert.Equal(new DateTime(2023, 5, 6), shown);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
         public void navigation_shows_each_persons_history()
         {
             EnterPeople();
@@ -157,6 +180,47 @@ namespace Tests
                 DataGridView people = Ui.Find<DataGridView>(form, "dataGridView1");
                 Assert.Equal(1, people.Rows.Count);
                 Assert.Equal("W01", Ui.Cell(people, 0, "fid").Value);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void picking_another_person_in_the_list_shows_and_deletes_that_persons_history()
+        {
+            EnterPeople();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "员工离职档案");
+                DataGridView people = Ui.Find<DataGridView>(form, "dataGridView1");
+                DataGridView history = Ui.Find<DataGridView>(form, "dataGridView2");
+                people.Sort(people.Columns[0], System.ComponentModel.ListSortDirection.Descending);
+                people.CurrentCell = Ui.Cell(people, 0, "fname");
+                Assert.Equal("李四", people.CurrentCell.Value);
+                Assert.Equal("嘉奖", Ui.Cell(history, 0, "fpunish").Value);
+                form.clickcmdsubdel();
+                form.clickcmdsave();
+                Assert.Equal(0, Convert.ToInt32(TestDb.Scalar("select count(*) from perp_personw1 where fid = 'W02'")));
+                Assert.Equal(3, Convert.ToInt32(TestDb.Scalar("select count(*) from perp_personw1 where fid = 'W01'")));
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void salary_tab_shows_the_persons_rows()
+        {
+            EnterPeople();
+            TestDb.Exec("insert into perp_personw5 (fid, fsn, fpos, fsalary) values (@p0, @p1, @p2, @p3)", "W01", "001", "员工", 2000.0);
+            TestDb.Exec("insert into perp_personw5 (fid, fsn, fpos, fsalary) values (@p0, @p1, @p2, @p3)", "W01", "002", "组长", 2500.0);
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                Form form = Ui.Open(main, "员工离职档案");
+                Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 4;
+                DataGridView salary = Ui.Find<DataGridView>(form, "dataGridView6");
+                Assert.Equal(new object[] { "员工", "组长" }, salary.Rows.Cast<DataGridViewRow>().Select(r => Ui.Cell(salary, r.Index, "fpos").Value));
             }
             finally { main.Dispose(); }
         }

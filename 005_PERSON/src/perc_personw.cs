@@ -123,13 +123,13 @@ namespace PERSON
 
 
             i = this.BindingContext[percds_personw1, "perm_personw"].Position;
+            _no = null;
             if (i > -1)
             {
-                // The binding position is used as an index into Rows, which only lines up while
-                // the grid is neither sorted nor filtered.
-                DataRow dr1 = percds_personw1.perm_personw.Rows[i];
+                DataRowView dr1 = (DataRowView)this.BindingContext[percds_personw1, "perm_personw"].Current;
                 _no = dr1["fid"].ToString().Trim();
             }
+            add_childata();
 
         }
 
@@ -671,6 +671,7 @@ namespace PERSON
             // 
             // dataGridView4
             // 
+            this.dataGridView4.AllowUserToAddRows = false;
             this.dataGridView4.AutoGenerateColumns = false;
             this.dataGridView4.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView4.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -734,6 +735,7 @@ namespace PERSON
             // 
             // dataGridView5
             // 
+            this.dataGridView5.AllowUserToAddRows = false;
             this.dataGridView5.AutoGenerateColumns = false;
             this.dataGridView5.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView5.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -797,6 +799,7 @@ namespace PERSON
             // 
             // dataGridView6
             // 
+            this.dataGridView6.AllowUserToAddRows = false;
             this.dataGridView6.AutoGenerateColumns = false;
             this.dataGridView6.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView6.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

@@ -208,6 +208,7 @@ namespace PERSON
 
 		private void listView1_DoubleClick(object sender, System.EventArgs e)
 		{
+			if(listView1.SelectedItems.Count==0) return;
 			perb_roomflag frm=new perb_roomflag();
 
 			// Item text is built by the addroom methods as fid + "(" + fsn + ")". This assumes a
@@ -252,6 +253,7 @@ namespace PERSON
 					frm.textBox5.Text=sqldr["fdeptname"].ToString();
 					frm.textBox6.Text=sqldr["fpos"].ToString();
 					frm.textBox7.Text=sqldr["fnote"].ToString();
+					frm.dateTimePicker1.Value=Convert.ToDateTime(sqldr["findate"]);
 
 				}
 
