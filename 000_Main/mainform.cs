@@ -54,6 +54,7 @@ namespace Main
 
         public void openform(Form f)
         {
+            f.BindingContext = f.BindingContext; // its own, made while it has no parent, not the main window's
             f.MdiParent = this;
             f.Show();
         }

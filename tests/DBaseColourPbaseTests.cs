@@ -128,5 +128,82 @@ namespace Tests
             }
             finally { main.Dispose(); }
         }
+
+        [Fact]
+        public void reopened_screen_shows_its_category_and_saves_a_grade_under_it()
+        {
+            TestDb.Reset("bas_massvalue", "bas_paperbase", "bas_addprice", "bas_qtyprice", "paper", "bas_paper");
+            TestDb.Exec("insert into bas_massvalue (fid, fname) values ('1', 'A楞')");
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                Ui.Open(main, "纸质及相关资料").Close();
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "纸质及相关资料");
+                Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Ui.Pump();
+                Assert.Equal("1 A楞", Ui.Find<TextBox>(form, "textBox2").Text + " " + Ui.Find<TextBox>(form, "textBox1").Text);
+                form.clickcmdnew();
+                Ui.Run(form.clickcmdsave);
+                Assert.Equal(new object[] { "1001", "A楞" }, TestDb.Table("select fid, fclass from bas_paperbase").Rows.Cast<DataRow>().Single().ItemArray);
+            }
+            finally { main.Dispose(); }
+        }
+        [Fact]
+        public void edge_crush_follows_the_coefficient_entered()
+        {
+            TestDb.Reset("bas_massvalue", "bas_paperbase", "bas_addprice", "bas_qtyprice", "paper", "bas_paper");
+            TestDb.Exec("insert into bas_paper (fid, funitg, fprice, fthick, fnanpou, fbianya, fbaopou) values ('P1', 200, 4000, 0.2, 5, 3, 0), ('P2', 200, 2300, 0.15, 1, 2, 0)");
+            TestDb.Exec("insert into paper (fid, flrate, fhigh) values ('A', 1.5, 4.5)");
+            TestDb.Exec("insert into bas_massvalue (fid, fname) values ('1', 'A楞')");
+            TestDb.Exec("insert into bas_paperbase (fid, fname, flute, fpapers, fclass, fmadeprice, fchoose) values ('1001', 'K3A', 'A', 'P1-P2-P1', 'A楞', 0, 0)");
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "纸质及相关资料");
+                Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 3;
+                Ui.Pump();
+                form.clickcmdedit();
+                Ui.Find<NumericUpDown>(form, "numericUpDown3").Value = 7m;
+                Ui.Run(() => Ui.Find<Button>(form, "button1").PerformClick(), DialogResult.Yes);
+                Ui.Run(form.clickcmdsave);
+                // N/CM2: (3 + 2*1.5 + 3) * 7 * 9.8 = 617.4.
+                Assert.Equal(617.4, TestDb.Scalar("select fbianya from bas_paperbase"));
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void grade_entered_without_made_price_is_recalculated_with_it()
+        {
+            TestDb.Reset("bas_massvalue", "bas_paperbase", "bas_addprice", "bas_qtyprice", "paper", "bas_paper");
+            TestDb.Exec("insert into bas_paper (fid, funitg, fprice, fthick, fnanpou, fbianya, fbaopou) values ('P1', 200, 4000, 0.2, 5, 3, 0), ('P2', 200, 2300, 0.15, 1, 2, 0)");
+            TestDb.Exec("insert into paper (fid, flrate, fhigh) values ('A', 1.5, 4.5)");
+            TestDb.Exec("insert into bas_massvalue (fid, fname) values ('1', 'A楞')");
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "纸质及相关资料");
+                TabControl tabs = Ui.Find<TabControl>(form, "tabControl1");
+                tabs.SelectedIndex = 1;
+                Ui.Pump();
+                form.clickcmdnew();
+                DataGridView grades = Ui.Find<DataGridView>(form, "dataGridView2");
+                Ui.Cell(grades, 0, "flute").Value = "A";
+                Ui.Cell(grades, 0, "fpapers").Value = "P1-P2-P1";
+                Ui.Run(form.clickcmdsave);
+                tabs.SelectedIndex = 3;
+                Ui.Pump();
+                form.clickcmdedit();
+                Ui.Cell(Ui.Find<DataGridView>(form, "dataGridView5"), 0, "fchoose").Value = true;
+                Ui.Run(() => Ui.Find<Button>(form, "button1").PerformClick(), DialogResult.Yes);
+                Ui.Run(form.clickcmdsave);
+                // 0.80 + 0.46*1.5 + 0.80 + 加工费 0 = 2.29.
+                Assert.Equal(2.29, TestDb.Scalar("select funitprice from bas_paperbase"));
+            }
+            finally { main.Dispose(); }
+        }
     }
 }

@@ -2241,12 +2241,13 @@ namespace DBase
 		/// <summary>
 		/// Recomputes edge-crush (fbianya) and burst (fnanpou) values for every grade row, whether
 		/// or not it is selected. Edge-crush sums each layer's bianya, with fluting layers scaled
-		/// by lrate, then multiplies by 6.58. Burst sums only the liner layers at even positions.
+		/// by lrate, then multiplies by the 系数 (numericUpDown3, xs). Burst sums only the liner layers at even positions.
 		/// </summary>
 		private void updata_phich()
 		{
+			double xs = (double)this.numericUpDown3.Value;
 			// Index 1 of comboBox3 is "N/CM2". That branch multiplies the edge-crush sum by a
-			// further 9.8. Any other selection, or none, uses the plain 6.58 factor.
+			// further 9.8. Any other selection, or none, uses the plain factor.
 			if (this.comboBox3.SelectedIndex == 1)
 			{
 				foreach (DataRow dr in this.basds_paperbase1.bas_paperbase.Rows)
@@ -2268,37 +2269,37 @@ namespace DBase
 							break;
 						case 2:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute)) * 6.58 * 9.8;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute)) * xs * 9.8;
 								zhazhi = nanpou(chars[0].ToString());
 							}
 							break;
 						case 3:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute) + bianya(chars[2].ToString())) * 6.58 * 9.8;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute) + bianya(chars[2].ToString())) * xs * 9.8;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString());
 							}
 							break;
 						case 4:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1))) * 6.58 * 9.8;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1))) * xs * 9.8;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString());
 							}
 							break;
 						case 5:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString())) * 6.58 * 9.8;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString())) * xs * 9.8;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString()) + nanpou(chars[4].ToString());
 							}
 							break;
 						case 6:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1))) * 6.58 * 9.8;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1))) * xs * 9.8;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString()) + nanpou(chars[4].ToString());
 							}
 							break;
 						case 7:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1)) + bianya(chars[6].ToString())) * 6.58 * 9.8;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1)) + bianya(chars[6].ToString())) * xs * 9.8;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString()) + nanpou(chars[4].ToString()) + nanpou(chars[6].ToString());
 							}
 							break;
@@ -2332,37 +2333,37 @@ namespace DBase
 							break;
 						case 2:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1))) * 6.58;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1))) * xs;
 								zhazhi = nanpou(chars[0].ToString());
 							}
 							break;
 						case 3:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString())) * 6.58;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString())) * xs;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString());
 							}
 							break;
 						case 4:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1))) * 6.58;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1))) * xs;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString());
 							}
 							break;
 						case 5:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString())) * 6.58;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString())) * xs;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString()) + nanpou(chars[4].ToString());
 							}
 							break;
 						case 6:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1))) * 6.58;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1))) * xs;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString()) + nanpou(chars[4].ToString());
 							}
 							break;
 						case 7:
 							{
-								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1)) + bianya(chars[6].ToString())) * 6.58;
+								tempquanzhi = (bianya(chars[0].ToString()) + bianya(chars[1].ToString()) * lrate(flute.Substring(0, 1)) + bianya(chars[2].ToString()) + bianya(chars[3].ToString()) * lrate(flute.Substring(1, 1)) + bianya(chars[4].ToString()) + bianya(chars[5].ToString()) * lrate(flute.Substring(2, 1)) + bianya(chars[6].ToString())) * xs;
 								zhazhi = nanpou(chars[0].ToString()) + nanpou(chars[2].ToString()) + nanpou(chars[4].ToString()) + nanpou(chars[6].ToString());
 							}
 							break;

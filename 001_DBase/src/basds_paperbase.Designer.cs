@@ -265,6 +265,7 @@ namespace DBase {
                                 this.columnfid}, true));
                 this.columnfid.AllowDBNull = false;
                 base.Columns["fchoose"].DefaultValue = ((bool)(false));
+                base.Columns["fmadeprice"].DefaultValue = ((double)(0));
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
