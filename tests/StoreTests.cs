@@ -89,6 +89,35 @@ namespace Tests
         }
 
         [Fact]
+        public void a_material_picked_with_the_right_click_picker_is_saved_with_the_line()
+        {
+            Materials();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                standform3 form = Open(main);
+                DataGrid grid = Ui.Find<DataGrid>(form, "dataGrid1");
+                Click(form, "新增");
+                Click(form, "插入");
+                // A left click in the code cell's edit box, a right click there to pick M1, then the cell is left.
+                TextBox code = ((DataGridTextBoxColumn)grid.TableStyles[0].GridColumnStyles[1]).TextBox;
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (int msg in new[] { 0x201, 0x202 })
+                    wndProc.Invoke(code, new object[] { Message.Create(code.Handle, msg, IntPtr.Zero, IntPtr.Zero) });
+                MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                Ui.Run(() => mouseDown.Invoke(code, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) }), DialogResult.OK,
+                    dialog => Ui.Find<Button>(dialog, "button1").PerformClick());
+                Ui.Run(() => grid.CurrentCell = new DataGridCell(0, 6));
+
+                Click(form, "保存");
+                Assert.Equal(new[] { "数据保存成功！" }, Ui.Messages);
+                Assert.Equal("M1", TestDb.Scalar("select fid from invp_adjust where fno = @p0", No(1)));
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
         public void a_material_code_already_on_the_document_is_refused()
         {
             Materials();

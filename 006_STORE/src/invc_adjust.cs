@@ -1191,6 +1191,7 @@ namespace STORE
                     if (wForm4.ShowDialog(this) == DialogResult.OK)
                     {
                         dataGrid1[dataGrid1.CurrentCell] = wForm4.fidstr;
+                        ((TextBox)sender).Text = dataGrid1[dataGrid1.CurrentCell].ToString();
                     }
                     else
                     {
