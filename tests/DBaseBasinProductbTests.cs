@@ -33,6 +33,18 @@ namespace Tests
             Ui.Pump();
         }
 
+        /// <summary>Picks text from combo's drop-down list with the mouse, as a user does.</summary>
+        static void Choose(Control form, string combo, string text)
+        {
+            ComboBox c = Ui.Find<ComboBox>(form, combo);
+            c.DroppedDown = true;
+            Ui.Pump();
+            Control list = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c);
+            MouseEventArgs up = new MouseEventArgs(MouseButtons.Left, 1, 5, c.FindStringExact(text) * c.ItemHeight + c.ItemHeight / 2, 0);
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { up });
+            Ui.Pump();
+        }
+
         [Fact]
         public void product_entered_for_the_customer_is_saved_with_its_computed_price()
         {
@@ -61,6 +73,36 @@ namespace Tests
                 System.Data.DataTable row = TestDb.Table("select fcustid, fcustname, fid, fprice, fmass from basm_productb where fno = @p0", fno);
                 Assert.Equal(new object[] { "C01", "顾客一", "A100", "P1" }, new[] { row.Rows[0]["fcustid"], row.Rows[0]["fcustname"], row.Rows[0]["fid"], row.Rows[0]["fmass"] });
                 Assert.Equal(12.04, Convert.ToDouble(row.Rows[0]["fprice"]), 6);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
+        public void product_picked_from_the_lists_is_saved_when_the_product_list_was_empty()
+        {
+            DBaseProductbTests.Seed();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DBase.basc_productb basc = DBaseProductbTests.Open(main);
+                Ui.Find<TabControl>(basc, "tabControl1").SelectedIndex = 1;
+                Ui.Pump();
+                Ui.Find<Button>(basc, "button6").PerformClick();
+                Ui.Pump();
+                DBase.basin_productb form = (DBase.basin_productb)main.MdiChildren.Last();
+                form.clickcmdnew();
+                Ui.Pump();
+                string fno = Ui.Find<TextBox>(form, "textBox1").Text;
+                DBaseProductbTests.Type(form, "textBox4", "A300", "textBox5");
+                Choose(form, "fbox_combobox", "B1");
+                Choose(form, "mulcomgmass", "P2");
+                Choose(form, "mulcommass", "P1");
+                Ui.Run(() => form.clickcmdsave());
+
+                Assert.Empty(Ui.Messages);
+                System.Data.DataTable row = TestDb.Table("select fid, fbox, fmass, fgmass from basm_productb where fno = @p0", fno);
+                Assert.Equal(new object[] { "A300", "B1", "P1", "P2" }, row.Rows[0].ItemArray);
             }
             finally { main.Dispose(); }
         }

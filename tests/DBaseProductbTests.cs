@@ -107,6 +107,34 @@ namespace Tests
         }
 
         [Fact]
+        public void product_of_a_customer_without_a_formula_of_its_own_is_priced_with_the_shared_one()
+        {
+            Seed();
+            TestDb.Exec("insert into cop_parameters (fid, fcustid, fboxname, fprice, funit) values ('B1', 'C01', @p0, '99', @p1)", "普通箱", "英寸");
+            TestDb.Exec("insert into copm_priceb (fno, fcustid, fdate, fcheck) values ('Q2', 'C02', @p0, 1)", DateTime.Today.AddDays(-1));
+            TestDb.Exec("insert into copp_priceb (fno, fmass, fmassname, fprice) values ('Q2', 'P1', @p0, 2)", "K=A");
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DBase.basc_productb form = Open(main);
+                form.clickcmdnew();
+                Ui.Pump();
+                Pick(form, "multicustid", "C02");
+                Pick(form, "comboBox1", "英寸");
+                Pick(form, "comboBox6", "英寸");
+                Pick(form, "multibox", "B1");
+                Type(form, "textBox6", "12", "textBox7");
+                Type(form, "textBox7", "8", "textBox8");
+                Type(form, "textBox8", "6", "textBox13");
+                Pick(form, "mulcommass", "P1");
+                // The shared formula (12+8+1.5)*2*(8+6)*2/100, not C01's 99.
+                Assert.Equal("12.04", Ui.Find<TextBox>(form, "textBox13").Text);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
         public void product_with_process_rows_is_saved_edited_and_found_again_on_reload()
         {
             Seed();

@@ -49,7 +49,7 @@ namespace DBase
 		// binding would not write either to the product; and once it has shown a value its list
 		// lacks (a new product's empty box type) it keeps its old item, so picking that item again
 		// only raises SelectedIndexChanged again with the empty text.
-		private void combo_SelectionChangeCommitted(object sender, System.EventArgs e)
+		internal void combo_SelectionChangeCommitted(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.ComboBox c=(System.Windows.Forms.ComboBox)sender;
 			if(c.SelectedIndex!=-1)
@@ -66,9 +66,14 @@ namespace DBase
 		/// </summary>
 		private void combo_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(addflag || editflag)
+			write_combos(addflag || editflag, multicustid,multibox,mulcommass,mulcomgmass,cormass_combobox);
+		}
+
+		internal static void write_combos(bool editing, params System.Windows.Forms.ComboBox[] combos)
+		{
+			if(editing)
 			{
-				foreach(System.Windows.Forms.ComboBox c in new System.Windows.Forms.ComboBox[]{multicustid,multibox,mulcommass,mulcomgmass,cormass_combobox})
+				foreach(System.Windows.Forms.ComboBox c in combos)
 				{
 					if(c.SelectedIndex!=-1 && c.Text==c.GetItemText(c.SelectedItem))
 					{

@@ -2166,7 +2166,7 @@ namespace DBase
 		private System.Windows.Forms.TabPage tabPage1;
 		private System.Windows.Forms.TabPage tabPage2;
 		public DBase.bascds_productb bascds_productb1;
-		private System.Windows.Forms.BindingSource bindingSource1;
+		internal System.Windows.Forms.BindingSource bindingSource1;
 		private System.Windows.Forms.BindingSource bindingSource2;
 		private System.Windows.Forms.BindingSource bindingSource3;
 		private System.Windows.Forms.CheckBox checkBox20;

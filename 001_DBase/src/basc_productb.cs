@@ -407,14 +407,13 @@ namespace DBase
 			{
 				DAL.Component1 con = new DAL.Component1();
 				con.sqlConnection1.Open();
-				// TOP 1 with ORDER BY fcustid DESC means that when several formulas share this box
-				// id, the row with the highest fcustid wins. On SQL Server a NULL fcustid sorts
-				// last, so a formula with no customer is used only when no customer-specific one
-				// exists. The method returns true only when a row was found, and false both when
-				// no row matches and when the query throws.
-				string strcmd=" SELECT top 1 fid,fcustid,fboxname,RTRIM(ISNULL(fprice, '0')) AS fprice, RTRIM(ISNULL(fpricecm, '0')) AS fpricecm, ISNULL(fcaleng, '0')  AS fcaleng,ISNULL(fcaleng2, '0')  AS fcaleng2, ISNULL(fcawide, '0') AS fcawide, RTRIM(ISNULL(fcube, '0')) AS fcube, RTRIM(ISNULL(fweigh, '0')) AS fweigh, RTRIM(ISNULL(farea, '0')) AS farea,isnull(fdouble,'False')as fdouble,isnull(fdoub_val,114) as fdoub_val,isnull(fline1,'0')as fline1,isnull(fline2,'0')as fline2, ISNULL(fleng, '0')  AS fleng, ISNULL(fleng2, '0')  AS fleng2, ISNULL(fwide, '0')  AS fwide, ISNULL(fdouble2, 'False')  AS fdouble2,isnull(fdoub_val2,114) as fdoub_val2,isnull(funit,'英寸') as funit,isnull(fadd_leng,'0') as add_leng,isnull(fadd_wide,'0') as add_wide,isnull(fadd_high,'0') as add_high,isnull(fxiubian,'False')as fxiubian,isnull(fxiubian2,'False')as fxiubian2 FROM cop_parameters  where fid = @box order by fcustid desc";
+				// TOP 1 with ORDER BY fcustid DESC takes the product's customer's own formula for
+				// this box id before the shared one ('0'). The method returns true only when a row
+				// was found, and false both when no row matches and when the query throws.
+				string strcmd=" SELECT top 1 fid,fcustid,fboxname,RTRIM(ISNULL(fprice, '0')) AS fprice, RTRIM(ISNULL(fpricecm, '0')) AS fpricecm, ISNULL(fcaleng, '0')  AS fcaleng,ISNULL(fcaleng2, '0')  AS fcaleng2, ISNULL(fcawide, '0') AS fcawide, RTRIM(ISNULL(fcube, '0')) AS fcube, RTRIM(ISNULL(fweigh, '0')) AS fweigh, RTRIM(ISNULL(farea, '0')) AS farea,isnull(fdouble,'False')as fdouble,isnull(fdoub_val,114) as fdoub_val,isnull(fline1,'0')as fline1,isnull(fline2,'0')as fline2, ISNULL(fleng, '0')  AS fleng, ISNULL(fleng2, '0')  AS fleng2, ISNULL(fwide, '0')  AS fwide, ISNULL(fdouble2, 'False')  AS fdouble2,isnull(fdoub_val2,114) as fdoub_val2,isnull(funit,'英寸') as funit,isnull(fadd_leng,'0') as add_leng,isnull(fadd_wide,'0') as add_wide,isnull(fadd_high,'0') as add_high,isnull(fxiubian,'False')as fxiubian,isnull(fxiubian2,'False')as fxiubian2 FROM cop_parameters  where fid = @box and fcustid in (@custid,'0') order by fcustid desc";
 				System.Data.SqlClient.SqlCommand tcmd=new System.Data.SqlClient.SqlCommand (strcmd,con.sqlConnection1);
 				tcmd.Parameters.AddWithValue("@box",box==null?(object)DBNull.Value:box);
+				tcmd.Parameters.AddWithValue("@custid",multicustid.Text);
 				System.Data.SqlClient.SqlDataReader thdr=tcmd.ExecuteReader();
 				if (thdr.HasRows)
 				{

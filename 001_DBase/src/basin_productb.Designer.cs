@@ -145,8 +145,7 @@ namespace DBase
 			// 
 			// bindingSource1
 			// 
-			this.bindingSource1.DataSource = this.bascds_productb1;
-			this.bindingSource1.DataMember = "basm_productb";
+			this.bindingSource1.DataSource = this.basc_productb1.bindingSource1;
 			// 
 			// bindingSource2
 			// 
@@ -299,6 +298,8 @@ namespace DBase
 			this.fbox_combobox.Name = "fbox_combobox";
 			this.fbox_combobox.Size = new System.Drawing.Size(106, 23);
 			this.fbox_combobox.TabIndex = 10;
+			this.fbox_combobox.SelectionChangeCommitted += new System.EventHandler(this.basc_productb1.combo_SelectionChangeCommitted);
+			this.fbox_combobox.SelectedIndexChanged += new System.EventHandler(this.combo_SelectedIndexChanged);
 			this.label12.AutoSize = true;
 			this.label12.Location = new System.Drawing.Point(190, 113);
 			this.label12.Name = "label12";
@@ -323,7 +324,10 @@ namespace DBase
 			this.mulcommass.Name = "mulcommass";
 			this.mulcommass.Size = new System.Drawing.Size(106, 23);
 			this.mulcommass.TabIndex = 12;
+			this.mulcommass.SelectionChangeCommitted += new System.EventHandler(this.basc_productb1.combo_SelectionChangeCommitted);
+			this.mulcommass.SelectedIndexChanged += new System.EventHandler(this.combo_SelectedIndexChanged);
 			this.mulcommass.SelectedIndexChanged += new System.EventHandler(this.fmass_combobox_SelectedIndexChanged);
+			this.mulcommass.SelectedIndexChanged += new System.EventHandler(this.combo_SelectedIndexChanged);
 			this.label14.AutoSize = true;
 			this.label14.Location = new System.Drawing.Point(554, 113);
 			this.label14.Name = "label14";
@@ -360,7 +364,10 @@ namespace DBase
 			this.mulcomgmass.Name = "mulcomgmass";
 			this.mulcomgmass.Size = new System.Drawing.Size(106, 23);
 			this.mulcomgmass.TabIndex = 15;
+			this.mulcomgmass.SelectionChangeCommitted += new System.EventHandler(this.basc_productb1.combo_SelectionChangeCommitted);
+			this.mulcomgmass.SelectedIndexChanged += new System.EventHandler(this.combo_SelectedIndexChanged);
 			this.mulcomgmass.SelectedIndexChanged += new System.EventHandler(this.fgmass_combobox_SelectedIndexChanged);
+			this.mulcomgmass.SelectedIndexChanged += new System.EventHandler(this.combo_SelectedIndexChanged);
 			this.label17.AutoSize = true;
 			this.label17.Location = new System.Drawing.Point(190, 143);
 			this.label17.Name = "label17";
@@ -385,6 +392,8 @@ namespace DBase
 			this.cormass_combobox.Name = "cormass_combobox";
 			this.cormass_combobox.Size = new System.Drawing.Size(106, 23);
 			this.cormass_combobox.TabIndex = 17;
+			this.cormass_combobox.SelectionChangeCommitted += new System.EventHandler(this.basc_productb1.combo_SelectionChangeCommitted);
+			this.cormass_combobox.SelectedIndexChanged += new System.EventHandler(this.combo_SelectedIndexChanged);
 			this.label19.AutoSize = true;
 			this.label19.Location = new System.Drawing.Point(554, 143);
 			this.label19.Name = "label19";
