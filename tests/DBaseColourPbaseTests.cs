@@ -112,6 +112,7 @@ namespace Tests
                 Ui.Cell(all, 1, "fchoose").Value = true;
                 all.CurrentCell = Ui.Cell(all, 1, "fname");
                 Ui.Find<ComboBox>(form, "comboBox3").SelectedIndex = 1; // N/CM2
+                Ui.Find<NumericUpDown>(form, "numericUpDown3").Value = 7m; // 系数
                 Ui.Run(() => Ui.Find<Button>(form, "button1").PerformClick(), DialogResult.Yes);
                 Assert.Equal(new[] { "需要重新按配方重新计算吗？" }, Ui.Messages);
                 Ui.Run(form.clickcmdsave);
@@ -119,12 +120,12 @@ namespace Tests
                 // Layer costs fprice*funitg/1e6: P1 0.80, P2 0.46, P3 1.25; fluting layers times flrate.
                 // 3 parts: 0.80 + 0.46*1.5 + 1.25 = 2.74; x1.60 = 4.384; x1.80 = 4.932.
                 // 5 parts: 0.80 + 0.46*1.5 + 1.25 + 0.46*1.4 + 0.80 = 4.184 -> 4.18; x1.60 = 6.688; x1.80 = 7.524.
-                // Edge crush (N/CM2): (3 + 2*1.5 + 4) * 6.58 * 9.8 = 644.84; (3 + 2*1.5 + 4 + 2*1.4 + 3) * 6.58 * 9.8 = 1018.8472.
+                // Edge crush (N/CM2): (3 + 2*1.5 + 4) * 7 * 9.8 = 686; (3 + 2*1.5 + 4 + 2*1.4 + 3) * 7 * 9.8 = 1083.88.
                 // Burst: liners 5 + 6 = 11; 5 + 6 + 5 = 16. Weight: 200 + 200*1.5 + 250 = 750; 750 + 200*1.4 + 200 = 1230.
                 // Thickness: 0.2 + 0.15 + 4.5 + 0.25 = 5.1; 5.1 + 0.15 + 2.5 + 0.2 = 7.95.
                 DataTable t = TestDb.Table("select funitprice, fprice, fprice2, fbianya, fnanpou, funitg, fchick from bas_paperbase order by fid");
-                Assert.Equal(new object[] { 2.74, 4.38, 4.93, 644.84, 11.0, 750.0, 5.1 }, t.Rows[0].ItemArray);
-                Assert.Equal(new object[] { 4.18, 6.69, 7.52, 1018.85, 16.0, 1230.0, 7.95 }, t.Rows[1].ItemArray);
+                Assert.Equal(new object[] { 2.74, 4.38, 4.93, 686.0, 11.0, 750.0, 5.1 }, t.Rows[0].ItemArray);
+                Assert.Equal(new object[] { 4.18, 6.69, 7.52, 1083.88, 16.0, 1230.0, 7.95 }, t.Rows[1].ItemArray);
             }
             finally { main.Dispose(); }
         }
@@ -146,30 +147,6 @@ namespace Tests
                 form.clickcmdnew();
                 Ui.Run(form.clickcmdsave);
                 Assert.Equal(new object[] { "1001", "A楞" }, TestDb.Table("select fid, fclass from bas_paperbase").Rows.Cast<DataRow>().Single().ItemArray);
-            }
-            finally { main.Dispose(); }
-        }
-        [Fact]
-        public void edge_crush_follows_the_coefficient_entered()
-        {
-            TestDb.Reset("bas_massvalue", "bas_paperbase", "bas_addprice", "bas_qtyprice", "paper", "bas_paper");
-            TestDb.Exec("insert into bas_paper (fid, funitg, fprice, fthick, fnanpou, fbianya, fbaopou) values ('P1', 200, 4000, 0.2, 5, 3, 0), ('P2', 200, 2300, 0.15, 1, 2, 0)");
-            TestDb.Exec("insert into paper (fid, flrate, fhigh) values ('A', 1.5, 4.5)");
-            TestDb.Exec("insert into bas_massvalue (fid, fname) values ('1', 'A楞')");
-            TestDb.Exec("insert into bas_paperbase (fid, fname, flute, fpapers, fclass, fmadeprice, fchoose) values ('1001', 'K3A', 'A', 'P1-P2-P1', 'A楞', 0, 0)");
-            Main.mainform main = new Main.mainform();
-            main.Show();
-            try
-            {
-                DAL.standform4 form = (DAL.standform4)Ui.Open(main, "纸质及相关资料");
-                Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 3;
-                Ui.Pump();
-                form.clickcmdedit();
-                Ui.Find<NumericUpDown>(form, "numericUpDown3").Value = 7m;
-                Ui.Run(() => Ui.Find<Button>(form, "button1").PerformClick(), DialogResult.Yes);
-                Ui.Run(form.clickcmdsave);
-                // N/CM2: (3 + 2*1.5 + 3) * 7 * 9.8 = 617.4.
-                Assert.Equal(617.4, TestDb.Scalar("select fbianya from bas_paperbase"));
             }
             finally { main.Dispose(); }
         }
