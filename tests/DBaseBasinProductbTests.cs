@@ -116,6 +116,13 @@ namespace Tests
             try
             {
                 DBase.basin_productb form = OpenNew(main);
+                DBaseProductbTests.Type(form, "textBox4", "A300", "textBox5");
+                Choose(form, "fbox_combobox", "B1");
+                Choose(form, "mulcommass", "P1");
+                Choose(form, "mulcomgmass", "P1");
+                Ui.Run(() => form.clickcmdsave());
+                form.clickcmdnew();
+                Ui.Pump();
                 TestDb.Exec("insert into copm_boxprice (fno, fcustid, fdate) values ('F1', 'C01', @p0)", DateTime.Today.AddDays(-1));
                 TestDb.Exec("insert into copp_boxprice (fno, fpid, fpname, fleng, fwide, fhigh, funit, fmass, fmassname, flute, fprice, fbox, fboxname) " +
                     "values ('F1', 'X9', @p0, 20, 10, 5, @p1, 'P1', 'K=A', 'B', 3.5, 'B1', @p2)", "固定箱", "厘米", "普通箱");
@@ -129,6 +136,11 @@ namespace Tests
                 Assert.Equal(new[] { "X9", "固定箱", "B1", "普通箱", "P1", "20", "10", "5", "厘米", "20", "3.5" },
                     new[] { "textBox4", "textBox5", "fbox_combobox", "textBox10", "mulcommass", "textBox6", "textBox7", "textBox8", "comboBox1", "textBox14", "textBox13" }
                         .Select(n => Ui.Find<Control>(form, n).Text).ToArray());
+
+                string fno = Ui.Find<TextBox>(form, "textBox1").Text;
+                Ui.Run(() => form.clickcmdsave());
+                System.Data.DataTable row = TestDb.Table("select fbox, fmass, fgmass, fboxname from basm_productb where fno = @p0", fno);
+                Assert.Equal(new object[] { "B1", "P1", "P1", "普通箱" }, row.Rows[0].ItemArray);
             }
             finally { main.Dispose(); }
         }

@@ -683,6 +683,7 @@ namespace DBase
                             textBox17.Text = obdr["fprice"].ToString();
                         }
                         obdr.Close();
+                        combo_SelectedIndexChanged(sender, e);
                     }
                     else
                     {
