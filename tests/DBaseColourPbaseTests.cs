@@ -48,6 +48,34 @@ namespace Tests
         }
 
         [Fact]
+        public void delete_in_a_sorted_grid_removes_the_row_shown_and_keeps_unsaved_rows()
+        {
+            TestDb.Reset("bas_colour");
+            TestDb.Exec("insert into bas_colour (fid, fname) values ('01', '红')");
+            TestDb.Exec("insert into bas_colour (fid, fname) values ('02', '蓝')");
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                Form form = Ui.Open(main, "印刷颜色设定");
+                DataGrid grid = Ui.Find<DataGrid>(form, "DataGride1");
+                Ui.Find<Button>(form, "button6").PerformClick();
+                grid.CurrentRowIndex = 2;
+                grid[2, 0] = "03";
+                grid[2, 1] = "绿";
+                grid.CurrentRowIndex = 0;
+                ((DataView)grid.DataSource).Sort = "fid DESC";
+                grid.CurrentRowIndex = 2;
+                Assert.Equal("01", grid[2, 0]);
+                Ui.Run(() => Ui.Find<Button>(form, "button4").PerformClick(), DialogResult.Yes);
+                Ui.Run(() => Ui.Find<Button>(form, "button2").PerformClick(), DialogResult.OK);
+                Assert.Equal(new[] { "数据保存成功！" }, Ui.Messages);
+                Assert.Equal(new object[] { "02", "03" }, TestDb.Table("select fid from bas_colour order by fid").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
         public void category_with_grade_and_discount_is_saved_and_reloaded()
         {
             TestDb.Reset("bas_massvalue", "bas_paperbase", "bas_addprice", "bas_qtyprice", "paper", "bas_paper");

@@ -211,18 +211,27 @@ namespace DBase
 				{
 					try
 					{
-						// The position comes from the synced binding manager and indexes
-						// Tables[0].Rows directly; this holds only while the view shows rows in
-						// table order with no sorting or filtering.
-						int i=this.BindingContext[bascds_colour1,"bas_colour"].Position;
+						// The position comes from the grid's own binding manager and indexes
+						// dataView1, so the row is found in the order the grid shows it.
+						int i=this.BindingContext[dataView1].Position;
+						DataRow dr=dataView1[i].Row;
 						// Column 0 is taken as fid, the key the delete statement matches on.
-						string strid=bascds_colour1.Tables[0].Rows[i][0].ToString();
+						string strid=dr[0].ToString();
 						string strsql=" delete from bas_colour where fid =@fid";
 						Component1 component1 =new Component1();
 						component1.sqlConnection1.Open();
-						SqlCommand sqlcmd1 =new SqlCommand(strsql,component1.sqlConnection1);
-						sqlcmd1.Parameters.AddWithValue("@fid",strid);
-						int flag =sqlcmd1.ExecuteNonQuery();
+						int flag;
+						try
+						{
+							SqlCommand sqlcmd1 =new SqlCommand(strsql,component1.sqlConnection1);
+							sqlcmd1.Parameters.AddWithValue("@fid",strid);
+							flag =sqlcmd1.ExecuteNonQuery();
+						}
+						finally
+						{
+							component1.sqlConnection1.Close();
+							component1.Dispose();
+						}
 						// Zero affected rows means the record existed only in memory; the local
 						// row is still removed, without a message.
 						if(flag>0)
@@ -230,10 +239,13 @@ namespace DBase
 							MessageBox.Show("该用户已经在数据库里删除！请重新录入","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
 						}
 						//从数据集中移除当前行
-						this.BindingContext[bascds_colour1,"bas_colour"].RemoveAt(i);
-						// AcceptChanges after RemoveAt keeps the removed row out of GetChanges, so
+						dr.Delete();
+						// AcceptChanges on the deleted row keeps it out of GetChanges, so
 						// a later save does not issue a second delete for it.
-						bascds_colour1.Tables["bas_colour"].AcceptChanges();
+						if(dr.RowState!=DataRowState.Detached)
+						{
+							dr.AcceptChanges();
+						}
 					}
 					catch(SqlException sqlError)
 					{
@@ -380,7 +392,7 @@ namespace DBase
 		}
 
 		/// <summary>
-		/// The grid binds through dataView1, but deletes and saves read the position of the
+		/// The grid binds through dataView1, but saves end the edit through the
 		/// bascds_colour1/"bas_colour" binding manager, so every cell move copies the grid row
 		/// number into that manager to keep both pointing at the same record.
 		/// </summary>
