@@ -78,6 +78,30 @@ namespace Tests
         }
 
         [Fact]
+        public void sheet_shorter_than_the_minimum_length_is_repeated_up_to_it()
+        {
+            DBaseProductbTests.Seed();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                TestDb.Exec("insert into copp_priceb (fno, fmass, fmassname, fprice) values ('Q1', 'A0', @p0, 1)", "A=A");
+                DBase.basin_productb form = OpenNew(main);
+                Ui.Find<ComboBox>(form, "fbox_combobox").Text = "B1";
+                Pick(form, "comboBox1", "英寸");
+                Pick(form, "comboBox6", "英寸");
+                DBaseProductbTests.Type(form, "textBox6", "6", "textBox7");
+                DBaseProductbTests.Type(form, "textBox7", "4", "textBox8");
+                DBaseProductbTests.Type(form, "textBox8", "3", "textBox13");
+                Pick(form, "mulcommass", "P1");
+                // Sheet (6+4)*2+1.5 = 21.5 is under bas_config's 40, so two go along it: 43.
+                Assert.Equal("43", Ui.Find<TextBox>(form, "textBox34").Text);
+                Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericUpDown3").Value);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
         public void product_picked_from_the_lists_is_saved_when_the_product_list_was_empty()
         {
             DBaseProductbTests.Seed();

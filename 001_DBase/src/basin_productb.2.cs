@@ -102,16 +102,15 @@ namespace DBase
                 b = 0.0;
                 length = 1;
                 iscalpiece = 1;
-                if (textBox14.Text.Trim() == "" && mulcommass.Text.Trim() == "" && textBox22.Text.Trim() == "")
+                if (textBox14.Text.Trim() == "" || (mulcommass.Text.Trim() == "" && textBox22.Text.Trim() == ""))
                     return;
                 #region 毫米与英寸统一至厘米
                 switch (comboBox1.Text.Trim())   //将长宽高单位毫米换成厘米
                 {
                     case "英寸":
                         // The entered size is converted from the unit in comboBox1 to _unit2 for
-                        // the volume, weight and area formulas. When the two units match, no case
-                        // applies and the values above stay as they are, so millimetre input stays
-                        // divided by 10.
+                        // the volume, weight and area formulas. When the two units match, the
+                        // entered values are used.
                         switch (_unit2)
                         {
                             case "厘米":
@@ -153,6 +152,11 @@ namespace DBase
                                 lengm = Convert.ToDouble(textBox6.Text) / 10;
                                 wellm = Convert.ToDouble(textBox7.Text) / 10;
                                 higm = Convert.ToDouble(textBox8.Text) / 10;
+                                break;
+                            case "毫米":
+                                lengm = Convert.ToDouble(textBox6.Text);
+                                wellm = Convert.ToDouble(textBox7.Text);
+                                higm = Convert.ToDouble(textBox8.Text);
                                 break;
                         }
                         break;
@@ -319,6 +323,14 @@ namespace DBase
                 // width boxes keep their earlier values.
                 if (t > 0)
                 {
+                    // A blank wider than _maxwide is split into two across before the stock
+                    // widths are read, so they are matched to the halved value.
+                    if (t > _maxwide)
+                    {
+                        t = t / 2;
+                        numericUpDown2.Value = 2;
+                        isfilmpiece = 1;
+                    }
                     // Only widths at or above the rounded-up blank width are read. For example, t
                     // = 23.2 asks for widths of 24 and up. Inch quotes read fwide; others read
                     // fwidem, aliased to fwide so the code below reads one column.
@@ -328,15 +340,6 @@ namespace DBase
 
                     da = new SqlDataAdapter(lsstrsql, com1.sqlConnection1);
                     da.Fill(ds, "bas_pwide");
-                    // A blank wider than _maxwide is split into two across. The query above has
-                    // already run with the full width, so the stock widths are matched to the
-                    // unhalved value.
-                    if (t > _maxwide)
-                    {
-                        t = t / 2;
-                        numericUpDown2.Value = 2;
-                        isfilmpiece = 1;
-                    }
 
                     double[] tempflooss;
                     int[] tmpfilm;
@@ -349,6 +352,7 @@ namespace DBase
                     {
                         MessageBox.Show("没有设置开料纸度！", "数据不完整", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+                        com1.sqlConnection1.Close();
                         return;
                     }
                     DataRow dr;
@@ -433,6 +437,19 @@ namespace DBase
                         isfilmpiece = 1;
 
                     //排料,先计算长度
+                    if (s > 0)
+                    {
+                        // A side shorter than _minleng is repeated until it reaches that minimum. For
+                        // example, _minleng 50 and s = 18 give ceil(50 / 18) = 3.
+                        if (s < _minleng)
+                        {
+                            length = (int)Math.Ceiling(_minleng / s);//最小边长计算
+                        }
+                        else
+                        {
+                            length = 1;
+                        }
+                    }
 
                     s = length * s;
                     // Inch lengths go through Kyt1.Tdot8; other units are shown unrounded.
@@ -492,7 +509,7 @@ namespace DBase
                     Wide = Wide.Replace("M", _feibian.ToString());
                     c = Math.Round(Convert.ToDouble(cs.CalculateParenthesesExpression(Wide)), 1);
                 }
-                // Unlike the short side, the long side is halved before the width query. Its stock
+                // Like the short side, the long side is halved before the width query. Its stock
                 // widths are therefore matched to the halved width.
                 if (c > _maxwide)
                 {
@@ -528,6 +545,7 @@ namespace DBase
                     {
                         MessageBox.Show("没有设置开料纸度！", "数据不完整", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+                        com1.sqlConnection1.Close();
                         return;
                     }
                     DataRow dr;
@@ -605,20 +623,8 @@ namespace DBase
                 }
 
                 #endregion
+                com1.sqlConnection1.Close();
                 #region 最小边长计算
-                if (s > 0)
-                {
-                    // A side shorter than _minleng is repeated until it reaches that minimum. For
-                    // example, _minleng 50 and s = 18 give ceil(50 / 18) = 3.
-                    if (s < _minleng)
-                    {
-                        length = (int)Math.Ceiling(_minleng / s);//最小边长计算
-                    }
-                    else
-                    {
-                        length = 1;
-                    }
-                }
                 // Both the stock width and the length must be positive, otherwise the long-side
                 // length box is left as set above.
                 if (c > 0 && b > 0)
@@ -642,8 +648,8 @@ namespace DBase
                 #endregion
                 #region 刀线公式
                 // The cutting lines are worked out in millimetres. The scale is chosen by the unit
-                // in comboBox1, and any other unit is taken as already in millimetres.
-                switch (comboBox1.Text.Trim())
+                // in comboBox6, and any other unit is taken as already in millimetres.
+                switch (comboBox6.Text.Trim())
                 {
                     case "厘米":
                         lengm = Convert.ToDouble(textBox14.Text) * (10);
