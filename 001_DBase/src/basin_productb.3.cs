@@ -55,6 +55,8 @@ namespace DBase
             }
             else
             {
+                myreader.Close();
+                myconnection.sqlConnection1.Close();
                 pictureBox1.Image = null;
             }
         }
@@ -110,6 +112,8 @@ namespace DBase
             }
             else
             {
+                myreader.Close();
+                myconnection.sqlConnection1.Close();
                 pictureBox1.Image = null;
             }
         }
@@ -134,9 +138,10 @@ namespace DBase
                 try
                 {
                     UpdateDataSource(b);
-                    // Only the product header table is marked accepted. Rows in the other tables
+                    // The product header and work tables are marked accepted. Rows in the other tables
                     // of the dataset keep their changed state after a successful save.
                     bascds_productb1.basm_productb.AcceptChanges();
+                    bascds_productb1.basp_workb.AcceptChanges();
                 }
                 catch (Exception e)
                 {
@@ -253,14 +258,15 @@ namespace DBase
 
         /// <summary>
         /// A count above 1 switches on checkBox4 and recalculates. An empty box is reset to "1",
-        /// which raises this event again with a value that does nothing. Non-numeric text makes
-        /// int.Parse throw.
+        /// which raises this event again with a value that does nothing. Non-numeric text is
+        /// ignored.
         /// </summary>
         private void textBox20_TextChanged(object sender, EventArgs e)
         {
             if (textBox20.Text.Trim() != "")
             {
-                if (int.Parse(textBox20.Text) > 1)
+                int count;
+                if (int.TryParse(textBox20.Text, out count) && count > 1)
                 {
                     checkBox4.Checked = true;
                     calcute();
@@ -295,9 +301,9 @@ namespace DBase
                 {
                     comboBox4.Items.Add(obdr["fid"].ToString()); 
                 }
-                obdr.Close();
-                Myconnection.sqlConnection1.Close();
             }
+            obdr.Close();
+            Myconnection.sqlConnection1.Close();
         }
 
         private void textBox4_Validated(object sender, EventArgs e)
