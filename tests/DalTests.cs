@@ -1,6 +1,7 @@
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DAL;
 using Xunit;
@@ -56,6 +57,10 @@ namespace Tests
             // ((length + width) * 2 + 3) * (width + height) / 1000, as calcute substitutes it.
             string result = new Mcaculate().CalculateParenthesesExpression("((30+20)*2+3)*(20+15)/1000-0.5");
             Assert.Equal(3.105, double.Parse(result), 6);
+            Assert.Equal("-6", new Mcaculate().CalculateParenthesesExpression("-2*3"));
+            // A letter left in a formula is refused instead of looping forever.
+            Task<string> left = Task.Run(() => new Mcaculate().CalculateParenthesesExpression("2*X"));
+            Assert.Throws<System.AggregateException>(() => left.Wait(5000));
         }
 
         [Fact]

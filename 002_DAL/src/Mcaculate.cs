@@ -38,9 +38,11 @@ namespace DAL
             String arrayExpression;
             String calculateBuffer = "";
             Expression = Expression.Replace(" ", "");
+            if (Expression.StartsWith("-")) { Expression = "0" + Expression; }
             while (Expression.Length > 0)
             {
                 arrayExpression = "";
+                int lengthBefore = Expression.Length;
                 // A number is read only when it starts with a digit. A leading "." or sign is
                 // instead treated as an operator or skipped.
                 if (char.IsNumber(Expression[0]))
@@ -120,6 +122,10 @@ namespace DAL
                     }
                     Expression = Expression.Substring(1);
 
+                }
+                if (Expression.Length == lengthBefore)
+                {
+                    throw new FormatException("Unexpected character in expression: " + Expression[0]);
                 }
             }
             // Operators still on the stack are emitted last, from top to bottom.
