@@ -48,9 +48,9 @@ namespace DAL
                     strsql += "[ " + dt.Columns[i].Caption + "]   char   (60), ";
                 }
             }
-            // Removes only the trailing space, leaving the last comma before the closing
+            // Removes the trailing comma and space before the closing
             // parenthesis.
-            strsql = strsql.Substring(0, strsql.Length - 1);
+            strsql = strsql.Substring(0, strsql.Length - 2);
             strsql += ") ";
             try
             {
@@ -79,7 +79,7 @@ namespace DAL
                         // order; each value is sent as text padded with a space on both sides.
                         odCommand.Parameters.AddWithValue("?", " " + strvalue + " ");
                     }
-                    strsql = strsql.Substring(0, strsql.Length - 1);
+                    strsql = strsql.Substring(0, strsql.Length - 2);
                     strsql += ") ";
                     odCommand.CommandText = strsql;
                     odCommand.ExecuteNonQuery();
