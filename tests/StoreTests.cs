@@ -162,6 +162,29 @@ namespace Tests
         }
 
         [Fact]
+        public void lines_deleted_while_browsing_are_removed_by_the_save()
+        {
+            Materials();
+            Document(No(1), "M1", "M2", "M3");
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                standform3 form = Open(main);
+                DataGrid grid = Ui.Find<DataGrid>(form, "dataGrid1");
+                grid.CurrentCell = new DataGridCell(0, 1);
+                Click(form, "删除子项");
+                grid.CurrentCell = new DataGridCell(0, 1);
+                Click(form, "删除子项");
+                Assert.Equal(new object[] { "001", "M3" }, new[] { grid[0, 0], grid[0, 1] });
+                Click(form, "保存", DialogResult.OK);
+                DataTable lines = TestDb.Table("select fsn, fid from invp_adjust where fno = @p0", No(1));
+                Assert.Equal(new[] { "001 M3" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
         public void search_by_number_finds_the_document_and_its_lines()
         {
             Materials();

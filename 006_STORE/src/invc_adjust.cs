@@ -647,11 +647,16 @@ namespace STORE
         public override void clickcmdsave()
         {
             // A new document gets its number from the procedure again at save time, replacing the
-            // one assigned in clickcmdnew. Detail rows inserted before the save keep the earlier
-            // fno.
+            // one assigned in clickcmdnew. Detail rows inserted before the save are moved to the
+            // new fno.
             if (addflag)
             {
                 textBox1.Text = getdh();
+                foreach (DataRow myrow in invcds_adjust1.Tables["invp_adjust"].Rows)
+                {
+                    if (myrow.RowState != DataRowState.Deleted)
+                        myrow["fno"] = textBox1.Text;
+                }
             }
             UpdateDataSet();
             addflag = false ;
@@ -804,7 +809,7 @@ namespace STORE
 
                 }
                 string strcounter = m.ToString().PadLeft(3, '0');
-                object[] rowItems = invcds_adjust1.Tables["invp_adjust"].Rows[m - 1].ItemArray;
+                object[] rowItems = ((DataRowView)((CurrencyManager)this.BindingContext[invcds_adjust1, "invp_adjust"]).List[m - 1]).Row.ItemArray;
                 // ItemArray index 1 is taken as the line's fsn. This relies on fsn being the
                 // second column of invp_adjust in the dataset.
                 string strid = rowItems[1].ToString();
@@ -842,6 +847,8 @@ namespace STORE
                 // three digits.
                 foreach (DataRow myrow in invcds_adjust1.Tables["invp_adjust"].Rows)
                 {
+                    if (myrow.RowState == DataRowState.Deleted)
+                        continue;
                     if (myrow["fsn"].ToString().CompareTo(m.ToString().PadLeft(3, '0')) > 0)
                     {
                         string tmpSn = myrow["fsn"].ToString();
@@ -1250,6 +1257,8 @@ namespace STORE
                             int RowCount = 0;
                             foreach (DataRow myrow in invcds_adjust1.Tables["invp_adjust"].Rows)
                             {
+                                if (myrow.RowState == DataRowState.Deleted)
+                                    continue;
                                 if (myrow["fid"].ToString() == strNewValue)
                                 {
                                     RowCount += 1;
@@ -1313,13 +1322,16 @@ namespace STORE
 
             #region 更新总价格
             // The adjusted amount is the sum of fprice × fqty over all detail rows. For example,
-            // 2.5 × 4 + 1.2 × 10 = 22.00, shown to two decimals. double.Parse throws on a row
-            // whose fprice or fqty is DBNull, for example a freshly inserted line. That exception
-            // leaves the handler uncaught.
+            // 2.5 × 4 + 1.2 × 10 = 22.00, shown to two decimals. Deleted rows and rows whose
+            // fprice or fqty is DBNull, for example a freshly inserted line, are skipped.
             double tempSumMoney = 0;
             foreach (DataRow myrow in invcds_adjust1.Tables["invp_adjust"].Rows)
             {
-                tempSumMoney += double.Parse(myrow["fprice"].ToString()) * double.Parse(myrow["fqty"].ToString());
+                double tempPrice, tempQty;
+                if (myrow.RowState != DataRowState.Deleted
+                    && double.TryParse(myrow["fprice"].ToString(), out tempPrice)
+                    && double.TryParse(myrow["fqty"].ToString(), out tempQty))
+                    tempSumMoney += tempPrice * tempQty;
               
             }
             // The total is written to the bound textbox, so it reaches invm_adjust.ftmoney only
