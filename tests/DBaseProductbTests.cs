@@ -135,6 +135,32 @@ namespace Tests
         }
 
         [Fact]
+        public void sheet_shorter_than_the_minimum_length_is_repeated_up_to_it()
+        {
+            Seed();
+            Main.mainform main = new Main.mainform();
+            main.Show();
+            try
+            {
+                DBase.basc_productb form = Open(main);
+                form.clickcmdnew();
+                Ui.Pump();
+                Pick(form, "multicustid", "C01");
+                Pick(form, "comboBox1", "英寸");
+                Pick(form, "comboBox6", "英寸");
+                Pick(form, "multibox", "B1");
+                Type(form, "textBox6", "6", "textBox7");
+                Type(form, "textBox7", "4", "textBox8");
+                Type(form, "textBox8", "3", "textBox13");
+                Pick(form, "mulcommass", "P1");
+                // Sheet (6+4)*2+1.5 = 21.5 is under bas_config's 40, so two go along it: 43.
+                Assert.Equal("43", Ui.Find<TextBox>(form, "textBox34").Text);
+                Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericUpDown3").Value);
+            }
+            finally { main.Dispose(); }
+        }
+
+        [Fact]
         public void product_with_process_rows_is_saved_edited_and_found_again_on_reload()
         {
             Seed();

@@ -136,9 +136,8 @@ namespace DBase
             d_pneizhang2 = 0;
             i_zhang = 1;
             i_pzhang = 1;
-            // Stops only when all three are blank. If textBox14 alone is blank, the Parse further
-            // down throws.
-            if (textBox14.Text.Trim() == "" && mulcommass.Text.Trim() == "" && textBox22.Text.Trim()=="") return;
+            // Stops when the finished length is blank, or when both material boxes are.
+            if (textBox14.Text.Trim() == "" || (mulcommass.Text.Trim() == "" && textBox22.Text.Trim()=="")) return;
             //1.统一单位
             switch (comboBox1.Text.Trim())
             {
@@ -184,6 +183,11 @@ namespace DBase
                             d_leng = Double.Parse(textBox6.Text) / 10;
                             d_wide = Double.Parse(textBox7.Text) / 10;
                             d_add = Double.Parse(textBox8.Text) / 10;
+                            break;
+                        case "毫米":
+                            d_leng = Double.Parse(textBox6.Text);
+                            d_wide = Double.Parse(textBox7.Text);
+                            d_add = Double.Parse(textBox8.Text);
                             break;
                     }
                     break;
@@ -342,11 +346,18 @@ namespace DBase
             textBox38.Text = (Math.Round(d_pneizhang,1)).ToString();
             //根据宽计算开料纸张宽度
             comp1 = new Component1();
-            // The connection opened here is not closed in this method.
             comp1.sqlConnection1.Open();
             ds3 = new DataSet();
             if (d_pneizhang>0)
             {
+                // A width over _maxwide is halved before the query, so the candidate widths are
+                // matched to the half. Example: a width of 60 with a 50 maximum queries 30 and up.
+                if (d_pneizhang > _maxwide)
+                {
+                    d_pneizhang = d_pneizhang / 2;
+                    this.numericUpDown2.Value = 2;
+                    i_pzhang = 1;
+                }
                 // The width is sent as text inside the SQL string. It is rounded up, so 11.2 asks
                 // for widths of at least 12. Non-inch units read the fwidem column. Rows come back
                 // sorted by width, narrowest first.
@@ -357,15 +368,6 @@ namespace DBase
                 }
                 sda = new SqlDataAdapter(strsql, comp1.sqlConnection1);
                 sda.Fill(ds3, "bas_pwide");
-                // The width is halved after the query has already run, so the candidate widths are
-                // still at least the full width. Example: a width of 60 with a 50 maximum queries
-                // 60 and up, then fits 30 per slot.
-                if (d_pneizhang > _maxwide)
-                {
-                    d_pneizhang = d_pneizhang / 2;
-                    this.numericUpDown2.Value = 2;
-                    i_pzhang = 1;
-                }
                 //循环判断选用哪个开料纸张宽度
                 //初始化数组
                 v_wide = new double[30];  //纸张宽
@@ -375,6 +377,7 @@ namespace DBase
                 if (v_count < 1)
                 {
                     MessageBox.Show("没有设置开料纸度！", "数据不完整", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                    comp1.sqlConnection1.Close();
                     return;
                 }
                 oc = ds3.Tables["bas_pwide"].NewRow();
@@ -441,9 +444,19 @@ namespace DBase
                 }
                 d_pneizhang = v_wide[v_num];
                 i_pzhang = v_qty[v_num];
-                // At least one per sheet. i_zhang is still 1 here, so the length is unchanged at
-                // this point.
+                // At least one per sheet. A length under _minleng is repeated up to it.
                 if (i_pzhang < 1) i_pzhang = 1;
+                if (d_pzhang > 0)
+                {
+                    if (d_pzhang < this._minleng)
+                    {
+                        i_zhang = (int)Math.Ceiling(this._minleng / d_pzhang);
+                    }
+                    else
+                    {
+                        i_zhang = 1;
+                    }
+                }
                 d_pzhang = i_zhang * d_pzhang;
                 if(_unit.Trim()== "英寸")
                 {
@@ -535,6 +548,7 @@ namespace DBase
                 if (v_count < 1)
                 {
                     MessageBox.Show("没有设置开料纸度！", "数据不完整", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                    comp1.sqlConnection1.Close();
                     return;
                 }
                 oc = ds3.Tables["bas_pwide"].NewRow();
@@ -606,18 +620,8 @@ namespace DBase
 
             }
             #endregion
+            comp1.sqlConnection1.Close();
             //根据低限计算步数
-            if (d_pzhang > 0)
-            {
-                if (d_pzhang < this._minleng)
-                {
-                    i_zhang = (int)Math.Ceiling(this._minleng / d_pzhang);
-                }
-                else
-                {
-                    i_zhang = 1;
-                }
-            }
             // Only the second set is multiplied and redisplayed here.
             if (d_pneizhang2 > 0 && d_pzhang2 > 0)
             {
@@ -637,7 +641,7 @@ namespace DBase
                 textBox44.Text = (Math.Round(d_pzhang2, 3)).ToString();
             }
             //计算开料字符串
-            switch (this.comboBox1.Text.Trim())
+            switch (this.comboBox6.Text.Trim())
             {
                 case "厘米":
                     d_leng = Double.Parse(textBox14.Text) * 10;

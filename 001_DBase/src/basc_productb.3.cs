@@ -105,6 +105,8 @@ namespace DBase
 			}
 			else
 			{
+				result.Close();
+				comp1.sqlConnection1.Close();
 				pictureBox1.Image=null;
 			}
 		}
