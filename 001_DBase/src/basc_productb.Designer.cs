@@ -2133,7 +2133,7 @@ namespace DBase
 			this.Controls.Add(this.tabControl1);
 			this.Name = "basc_productb";
 			this.Text = "成品资料";
-			this.Load += new System.EventHandler(this.basc_produceb_Load);
+			this.Load += new System.EventHandler(this.basc_productb_Load);
 			this.tabControl1.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);
 			this.tabPage1.PerformLayout();

@@ -109,7 +109,7 @@ namespace DBase
 			cormass_combobox.DisplayMember="fid";
 		}
 
-		private void basc_produceb_Load(object sender, System.EventArgs e)
+		private void basc_productb_Load(object sender, System.EventArgs e)
 		{
 			// The grid style is applied before data is loaded. set_config runs before Load_Data so
 			// the lookup lists exist when product rows bind.
