@@ -73,28 +73,12 @@ namespace Tests
                 System.Data.DataTable row = TestDb.Table("select fcustid, fcustname, fid, fprice, fmass from basm_productb where fno = @p0", fno);
                 Assert.Equal(new object[] { "C01", "顾客一", "A100", "P1" }, new[] { row.Rows[0]["fcustid"], row.Rows[0]["fcustname"], row.Rows[0]["fid"], row.Rows[0]["fmass"] });
                 Assert.Equal(12.04, Convert.ToDouble(row.Rows[0]["fprice"]), 6);
-            }
-            finally { main.Dispose(); }
-        }
 
-        [Fact]
-        public void sheet_shorter_than_the_minimum_length_is_repeated_up_to_it()
-        {
-            DBaseProductbTests.Seed();
-            Main.mainform main = new Main.mainform();
-            main.Show();
-            try
-            {
-                TestDb.Exec("insert into copp_priceb (fno, fmass, fmassname, fprice) values ('Q1', 'A0', @p0, 1)", "A=A");
-                DBase.basin_productb form = OpenNew(main);
-                Ui.Find<ComboBox>(form, "fbox_combobox").Text = "B1";
-                Pick(form, "comboBox1", "英寸");
-                Pick(form, "comboBox6", "英寸");
+                // A sheet under bas_config's minimum length 40 goes twice along it: (6+4)*2+1.5 = 21.5, so 43.
+                form.clickcmdedit();
                 DBaseProductbTests.Type(form, "textBox6", "6", "textBox7");
                 DBaseProductbTests.Type(form, "textBox7", "4", "textBox8");
                 DBaseProductbTests.Type(form, "textBox8", "3", "textBox13");
-                Pick(form, "mulcommass", "P1");
-                // Sheet (6+4)*2+1.5 = 21.5 is under bas_config's 40, so two go along it: 43.
                 Assert.Equal("43", Ui.Find<TextBox>(form, "textBox34").Text);
                 Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericUpDown3").Value);
             }

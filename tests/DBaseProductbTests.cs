@@ -102,6 +102,14 @@ namespace Tests
                 Assert.Equal(6.3, Convert.ToDouble(row.Rows[0]["farea"]), 6);
                 Assert.Equal(52.0, Convert.ToDouble(row.Rows[0]["fpwide"]));
                 Assert.Equal(3, Convert.ToInt32(row.Rows[0]["fpqty"]));
+
+                // A sheet under bas_config's minimum length 40 goes twice along it: (6+4)*2+1.5 = 21.5, so 43.
+                form.clickcmdedit();
+                Type(form, "textBox6", "6", "textBox7");
+                Type(form, "textBox7", "4", "textBox8");
+                Type(form, "textBox8", "3", "textBox13");
+                Assert.Equal("43", Ui.Find<TextBox>(form, "textBox34").Text);
+                Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericUpDown3").Value);
             }
             finally { main.Dispose(); }
         }
@@ -130,32 +138,6 @@ namespace Tests
                 Pick(form, "mulcommass", "P1");
                 // The shared formula (12+8+1.5)*2*(8+6)*2/100, not C01's 99.
                 Assert.Equal("12.04", Ui.Find<TextBox>(form, "textBox13").Text);
-            }
-            finally { main.Dispose(); }
-        }
-
-        [Fact]
-        public void sheet_shorter_than_the_minimum_length_is_repeated_up_to_it()
-        {
-            Seed();
-            Main.mainform main = new Main.mainform();
-            main.Show();
-            try
-            {
-                DBase.basc_productb form = Open(main);
-                form.clickcmdnew();
-                Ui.Pump();
-                Pick(form, "multicustid", "C01");
-                Pick(form, "comboBox1", "英寸");
-                Pick(form, "comboBox6", "英寸");
-                Pick(form, "multibox", "B1");
-                Type(form, "textBox6", "6", "textBox7");
-                Type(form, "textBox7", "4", "textBox8");
-                Type(form, "textBox8", "3", "textBox13");
-                Pick(form, "mulcommass", "P1");
-                // Sheet (6+4)*2+1.5 = 21.5 is under bas_config's 40, so two go along it: 43.
-                Assert.Equal("43", Ui.Find<TextBox>(form, "textBox34").Text);
-                Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericUpDown3").Value);
             }
             finally { main.Dispose(); }
         }
