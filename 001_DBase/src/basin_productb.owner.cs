@@ -52,7 +52,7 @@ namespace DBase
 			bindingSource1.CancelEdit();
 		}
 
-		// The lookup combos write themselves to the product as basc_productb's do (basc_productb.4.cs).
+		// The lookup combos write themselves to the product as basc_productb's do (basc_productb.combos.cs).
 		private void combo_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			basc_productb.write_combos(addflag || editflag, fbox_combobox, mulcommass, mulcomgmass, cormass_combobox);
