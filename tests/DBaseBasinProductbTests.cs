@@ -81,6 +81,17 @@ namespace Tests
                 DBaseProductbTests.Type(form, "textBox8", "3", "textBox13");
                 Assert.Equal("43", Ui.Find<TextBox>(form, "textBox34").Text);
                 Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericUpDown3").Value);
+
+                // Once P1 has left the paper base, its last values stay in use: N is 1.5 inches (38.1 mm)
+                // in the cutting lines.
+                TestDb.Exec("delete from bas_paperbase where fid = 'P1'");
+                DBaseProductbTests.Type(form, "textBox8", "3", "textBox13");
+                Assert.Equal("152.4+101.6+38.1", Ui.Find<TextBox>(form, "textBox43").Text);
+                // 里纸 picked after a code its list lacks is typed into 面纸.
+                Control edit = (Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ui.Find<ComboBox>(form, "mulcommass"));
+                edit.Text = "P9";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { new KeyPressEventArgs('9') });
+                Pick(form, "mulcomgmass", "P2");
             }
             finally { main.Dispose(); }
         }

@@ -16,7 +16,8 @@ namespace Tests
 
         /// <summary>
         /// Two customers, paper P1 (class 单坑: N=1.5, M=0.5, A=3; T=0.25, G=0.5) priced 2 for C01,
-        /// box type B1 with inch formulas (and B2, P2 besides), stock widths 36, 40 and 52 inches.
+        /// box type B1 with inch formulas and cutting lines (L)+(W)+(N) (and B2, P2 besides), stock
+        /// widths 36, 40 and 52 inches.
         /// </summary>
         internal static void Seed()
         {
@@ -29,8 +30,8 @@ namespace Tests
             TestDb.Exec("insert into bas_paperbase (fid, fname, flute, fclass, fweight, fchick) values ('P1', @p0, 'B', @p1, 0.5, 0.25)", "K=A", "单坑");
             TestDb.Exec("insert into copm_priceb (fno, fcustid, fdate, fcheck) values ('Q1', 'C01', @p0, 1)", DateTime.Today.AddDays(-1));
             TestDb.Exec("insert into copp_priceb (fno, fmass, fmassname, fclass, flute, fprice) values ('Q1', 'P1', @p0, @p1, 'B', 2)", "K=A", "单坑");
-            TestDb.Exec("insert into cop_parameters (fid, fcustid, fboxname, fprice, fweigh, farea, fcube, fcaleng, fcawide, funit, fdouble) " +
-                "values ('B1', '0', @p0, '(L+W+N)*2*(W+H)*P/100', '(L+W+N)*2*(W+H)*G/1000', '(L+W+N+M)*2*(W+H+T)/100', 'L*W*H/1000', '(L+W)*2+N', 'W+H+A', @p1, 0)", "普通箱", "英寸");
+            TestDb.Exec("insert into cop_parameters (fid, fcustid, fboxname, fprice, fweigh, farea, fcube, fcaleng, fcawide, funit, fdouble, fline1) " +
+                "values ('B1', '0', @p0, '(L+W+N)*2*(W+H)*P/100', '(L+W+N)*2*(W+H)*G/1000', '(L+W+N+M)*2*(W+H+T)/100', 'L*W*H/1000', '(L+W)*2+N', 'W+H+A', @p1, 0, '(L)+(W)+(N)')", "普通箱", "英寸");
             TestDb.Exec("insert into cop_parameters (fid, fcustid, fboxname, funit) values ('B2', '0', @p0, @p1)", "天地盖", "英寸");
             TestDb.Exec("insert into bas_paperbase (fid, fname, flute, fclass) values ('P2', @p0, 'E', @p1)", "K=K", "单坑");
             foreach (int w in new[] { 36, 40, 52 })
@@ -110,6 +111,16 @@ namespace Tests
                 Type(form, "textBox8", "3", "textBox13");
                 Assert.Equal("43", Ui.Find<TextBox>(form, "textBox34").Text);
                 Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericUpDown3").Value);
+
+                // The cutting lines take N in millimetres, 1.5 inches being 38.1, also once P1 has left
+                // the paper base and its last values stay in use.
+                Assert.Equal("152.4+101.6+38.1", Ui.Find<TextBox>(form, "textBox43").Text);
+                TestDb.Exec("delete from bas_paperbase where fid = 'P1'");
+                Type(form, "textBox8", "3", "textBox13");
+                Assert.Equal("152.4+101.6+38.1", Ui.Find<TextBox>(form, "textBox43").Text);
+                // 里纸 picked while 面纸 holds no item of its list.
+                Ui.Find<ComboBox>(form, "mulcommass").SelectedIndex = -1;
+                Pick(form, "mulcomgmass", "P2");
             }
             finally { main.Dispose(); }
         }
@@ -119,8 +130,6 @@ namespace Tests
         {
             Seed();
             TestDb.Exec("insert into cop_parameters (fid, fcustid, fboxname, fprice, funit) values ('B1', 'C01', @p0, '99', @p1)", "普通箱", "英寸");
-            TestDb.Exec("insert into copm_priceb (fno, fcustid, fdate, fcheck) values ('Q2', 'C02', @p0, 1)", DateTime.Today.AddDays(-1));
-            TestDb.Exec("insert into copp_priceb (fno, fmass, fmassname, fprice) values ('Q2', 'P1', @p0, 2)", "K=A");
             Main.mainform main = new Main.mainform();
             main.Show();
             try
@@ -136,6 +145,13 @@ namespace Tests
                 Type(form, "textBox7", "8", "textBox8");
                 Type(form, "textBox8", "6", "textBox13");
                 Pick(form, "mulcommass", "P1");
+                // Without a price sheet of C02's, 纸价 is blank: the price is left unset and the sheet worked out.
+                Assert.Equal("0", Ui.Find<TextBox>(form, "textBox13").Text);
+                Assert.Equal("41.5", Ui.Find<TextBox>(form, "textBox37").Text);
+
+                TestDb.Exec("insert into copm_priceb (fno, fcustid, fdate, fcheck) values ('Q2', 'C02', @p0, 1)", DateTime.Today.AddDays(-1));
+                TestDb.Exec("insert into copp_priceb (fno, fmass, fmassname, fprice) values ('Q2', 'P1', @p0, 2)", "K=A");
+                Type(form, "textBox8", "6", "textBox13");
                 // The shared formula (12+8+1.5)*2*(8+6)*2/100, not C01's 99.
                 Assert.Equal("12.04", Ui.Find<TextBox>(form, "textBox13").Text);
             }

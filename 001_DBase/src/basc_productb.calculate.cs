@@ -80,13 +80,14 @@ namespace DBase
             {
                 // Placeholders are swapped by single-letter text replacement in the order L, W, H,
                 // P, N, M, T. A letter that a substituted value brings in would be replaced again,
-                // and any other letter in a formula stays in place for the evaluator.
+                // and any other letter in a formula stays in place for the evaluator. A blank
+                // paper price counts as 0.
                 if (!strprice1.Equals("0"))
                 {
                     strprice1=strprice1.Replace("L",d_leng.ToString());
                     strprice1=strprice1.Replace("W",d_wide.ToString());
                     strprice1=strprice1.Replace("H",d_add.ToString());
-                    strprice1=strprice1.Replace("P",this.textBox17.Text);
+                    strprice1=strprice1.Replace("P",this.textBox17.Text.Trim()==""?"0":this.textBox17.Text);
                     strprice1=strprice1.Replace("N",_dingtiao.ToString());
                     strprice1=strprice1.Replace("M",_feibian.ToString());
                     strprice1=strprice1.Replace("T",_chick.ToString());
@@ -97,7 +98,7 @@ namespace DBase
                     strprice2=strprice2.Replace("L",d_leng.ToString());
                     strprice2=strprice2.Replace("W",d_wide.ToString());
                     strprice2=strprice2.Replace("H",d_add.ToString());
-                    strprice2=strprice2.Replace("P",this.textBox17.Text);
+                    strprice2=strprice2.Replace("P",this.textBox17.Text.Trim()==""?"0":this.textBox17.Text);
                     strprice2=strprice2.Replace("N",_dingtiao.ToString());
                     strprice2=strprice2.Replace("M",_feibian.ToString());
                     strprice2=strprice2.Replace("T",_chick.ToString());
@@ -659,16 +660,14 @@ namespace DBase
                     d_add = Double.Parse(textBox16.Text);
                     break;
             }
-            // This changes the field, so _dingtiao keeps growing by 25.4 times on every pass that
-            // gets this far.
-            _dingtiao *= 25.4;
+            // N goes into the cutting lines in millimetres; the field keeps the paper's value.
             strsqlL = "";
             if (strline1 != "0")
             {
                 strline1 = strline1.Replace("L", d_leng.ToString());
                 strline1 = strline1.Replace("W", d_wide.ToString());
                 strline1 = strline1.Replace("H", d_add.ToString());
-                strline1 = strline1.Replace("N", _dingtiao.ToString());
+                strline1 = strline1.Replace("N", (_dingtiao * 25.4).ToString());
                 strline1 = strline1.Replace("M", _feibian.ToString());
                 strline1 = strline1.Replace("A", _addmm.ToString());
                 // The formula is split at ')'. Each closed group loses its '(' and leading '+' and

@@ -325,10 +325,9 @@ namespace DBase
 						_addmm=double.Parse(thdr["fadd"].ToString());
 						this.textBox46.Text =thdr["flute"].ToString ();
 					}
-					thdr.Close();
-					con.sqlConnection1.Close();
-
 				}
+				thdr.Close();
+				con.sqlConnection1.Close();
 			}
 			catch (SqlException SQLexc)
 			{
@@ -391,10 +390,9 @@ namespace DBase
 						cdot=int.Parse(thdr["fcdot"].ToString());
 						_custunit=thdr["funit"].ToString().Trim() ;
 					}
-					thdr.Close();
-					con.sqlConnection1.Close();
-
 				}
+				thdr.Close();
+				con.sqlConnection1.Close();
 			}
 			catch (SqlException SQLexc)
 			{

@@ -439,7 +439,7 @@ namespace DBase
 
 		private void fgmass_combobox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(addflag || editflag)
+			if((addflag || editflag) && mulcommass.SelectedIndex!=-1)
 			{
 				DataRowView cur;
 				cur=(DataRowView)mulcommass.SelectedItem ;

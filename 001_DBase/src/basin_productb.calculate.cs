@@ -668,16 +668,14 @@ namespace DBase
                         break;
 
                 }
-                // _dingtiao is scaled by 25.4 in place. The cutting-line formula sees the scaled
-                // value, and any later use of the field sees it too.
-                _dingtiao = _dingtiao * 25.4;
+                // N goes into the cutting lines in millimetres; the field keeps the paper's value.
                 string strline = "";
                 if (!strline1.Equals("0"))   //刀线表达式
                 {
                     strline1 = strline1.Replace("L", lengm.ToString());
                     strline1 = strline1.Replace("W", wellm.ToString());
                     strline1 = strline1.Replace("H", higm.ToString());
-                    strline1 = strline1.Replace("N", _dingtiao.ToString());
+                    strline1 = strline1.Replace("N", (_dingtiao * 25.4).ToString());
                     strline1 = strline1.Replace("M", _feibian.ToString());
                     strline1 = strline1.Replace("A", _addmm.ToString());
                     // The split on ')' expects a formula of bracketed terms joined by '+'. For

@@ -534,7 +534,7 @@ namespace DBase
         private void fgmass_combobox_SelectedIndexChanged(object sender, EventArgs e)
         {
             System.Data.DataRowView rowView;
-            if ((addflag == true) || (editflag == true))
+            if (((addflag == true) || (editflag == true)) && mulcommass.SelectedIndex != -1)
             {
                 // This reads mulcommass, not the control raising the event, so it copies the flute
                 // of the main material selection.
