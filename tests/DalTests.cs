@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -105,12 +106,15 @@ namespace Tests
         [Fact]
         public void CreateExcel_writes_the_title_headers_and_rows_into_a_copy_of_the_template()
         {
-            OutputExcel excel = new OutputExcel(Sales().DefaultView, "销售");
+            DataTable sales = Sales();
+            sales.Columns.Add("fdate", typeof(DateTime));
+            sales.Rows[0]["fdate"] = new DateTime(2024, 3, 5);
+            OutputExcel excel = new OutputExcel(sales.DefaultView, "销售");
             excel.InputFilePath = Path.GetTempFileName();
             excel.OutFilePath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
             excel.CreateExcel();
             string[] lines = File.ReadAllLines(excel.OutFilePath);
-            Assert.Equal(new[] { "\t销售", "\tfid\tfqty", "\t'C01\t5", "\t'C02\t7", "\t合计" }, lines);
+            Assert.Equal(new[] { "\t销售", "\tfid\tfqty\tfdate", "\t'C01\t5\t2024-03-05", "\t'C02\t7\t", "\t合计" }, lines);
         }
 
         [Fact]

@@ -111,8 +111,8 @@ namespace DAL
                     if (column.DataType == System.Type.GetType("System.DateTime"))
                     {
                         // Dates are written as yyyy-MM-dd text, so the sheet shows only the date
-                        // part whatever Excel's locale is.
-                        xSt.Cells[i, j] = Convert.ToDateTime(rowView[column.ColumnName].ToString()).ToString("yyyy-MM-dd");
+                        // part whatever Excel's locale is. A missing date leaves the cell empty.
+                        xSt.Cells[i, j] = rowView[column.ColumnName] is DBNull ? "" : Convert.ToDateTime(rowView[column.ColumnName].ToString()).ToString("yyyy-MM-dd");
                         xSt.get_Range(xSt.Cells[i, j], xSt.Cells[i, j]).HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                     }
                     else if (column.DataType == System.Type.GetType("System.String"))
