@@ -314,6 +314,16 @@ namespace Tests
                 form.textBox2.Text = "王五";
                 Query(form, "radioButton6");
                 Assert.Equal(new[] { "没有符合条件的记录！" }, Ui.Messages);
+
+                // A truck typed in 车牌号 is copied into 业务员 on leaving it; that copy filters no salesperson.
+                form.textBox2.Text = "";
+                form.textBox1.Focus();
+                form.textBox1.Text = "粤A1";
+                form.textBox3.Focus();
+                Ui.Pump();
+                Query(form, "radioButton6");
+                t = Report<INVO.rpt_carsendp>();
+                Assert.Equal(new[] { "B1", "B2" }, t.Rows.Cast<DataRow>().Select(r => r["fno"]));
             }
             finally { Close(main); }
         }

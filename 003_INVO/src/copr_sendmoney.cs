@@ -481,7 +481,9 @@ namespace INVO
 				// name.
 				fsql=fsql+" and (fcarid =@fcarid or fcar =@fcarid)";
 			}
-			if(textBox2.Text!="")
+			// textBox1_Validated copies the truck into textBox2 for the truck-range reports; that
+			// copy is not a salesperson.
+			if(textBox2.Text!="" && textBox2.Text!=textBox1.Text)
 			{
 				fsql=fsql+" and fcustid in (select fid from bas_customer where fsales =@fsales)";
 			}
